@@ -5,6 +5,909 @@ namespace DorleNix.Common {
     
     public partial class 职工Row : global::System.Data.DataRow {
         
+        private 职工DataTable table职工;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal 职工Row(global::System.Data.DataRowBuilder rb) : 
+                base(rb) {
+            this.table职工 = ((职工DataTable)(this.Table));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 职工编码 {
+            get {
+                return ((string)(this[this.table职工.职工编码Column]));
+            }
+            set {
+                this[this.table职工.职工编码Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 职工姓名 {
+            get {
+                return ((string)(this[this.table职工.职工姓名Column]));
+            }
+            set {
+                this[this.table职工.职工姓名Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 拼音 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.拼音Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'拼音\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.拼音Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 性别 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.性别Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'性别\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.性别Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.DateTime 出生日期 {
+            get {
+                try {
+                    return ((global::System.DateTime)(this[this.table职工.出生日期Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'出生日期\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.出生日期Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 所属市县 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.所属市县Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'所属市县\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.所属市县Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 身份证号 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.身份证号Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'身份证号\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.身份证号Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 工作部门 {
+            get {
+                return ((string)(this[this.table职工.工作部门Column]));
+            }
+            set {
+                this[this.table职工.工作部门Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 在册部门 {
+            get {
+                return ((string)(this[this.table职工.在册部门Column]));
+            }
+            set {
+                this[this.table职工.在册部门Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 职工身份 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.职工身份Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'职工身份\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.职工身份Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 工作性质 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.工作性质Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工作性质\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工作性质Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 工资性质 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.工资性质Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工资性质\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工资性质Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 职务岗位 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.职务岗位Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'职务岗位\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.职务岗位Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 岗位级别 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.岗位级别Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'岗位级别\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.岗位级别Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool 是否在岗 {
+            get {
+                try {
+                    return ((bool)(this[this.table职工.是否在岗Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'是否在岗\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.是否在岗Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public int 台账顺序 {
+            get {
+                try {
+                    return ((int)(this[this.table职工.台账顺序Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'台账顺序\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.台账顺序Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public short 工龄 {
+            get {
+                try {
+                    return ((short)(this[this.table职工.工龄Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工龄\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工龄Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 密码 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.密码Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'密码\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.密码Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 备注 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.备注Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'备注\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.备注Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 曾用名 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.曾用名Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'曾用名\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.曾用名Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 民族 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.民族Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'民族\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.民族Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 家庭地址 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.家庭地址Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'家庭地址\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.家庭地址Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public byte[] 照片 {
+            get {
+                try {
+                    return ((byte[])(this[this.table职工.照片Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'照片\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.照片Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 文化程度 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.文化程度Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'文化程度\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.文化程度Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 毕业学校 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.毕业学校Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'毕业学校\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.毕业学校Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 政治面貌 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.政治面貌Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'政治面貌\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.政治面貌Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 参加工作时间 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.参加工作时间Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'参加工作时间\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.参加工作时间Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 现工作单位 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.现工作单位Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'现工作单位\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.现工作单位Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 入伍时间 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.入伍时间Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'入伍时间\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.入伍时间Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 退伍时间 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.退伍时间Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'退伍时间\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.退伍时间Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 联系电话 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.联系电话Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'联系电话\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.联系电话Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 住宅 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.住宅Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'住宅\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.住宅Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 手机 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.手机Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'手机\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.手机Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 工作部门名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.工作部门名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工作部门名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工作部门名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 工作性质名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.工作性质名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工作性质名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工作性质名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 工资性质名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.工资性质名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工资性质名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工资性质名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 职工身份名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.职工身份名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'职工身份名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.职工身份名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 在册部门名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.在册部门名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'在册部门名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.在册部门名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径01名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径01名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径01名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径01名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径10名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径10名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径10名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径10名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径09名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径09名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径09名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径09名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径08名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径08名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径08名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径08名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径07名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径07名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径07名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径07名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径06名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径06名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径06名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径06名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径05名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径05名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径05名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径05名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径04名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径04名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径04名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径04名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径03名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径03名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径03名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径03名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string 口径02名称 {
+            get {
+                try {
+                    return ((string)(this[this.table职工.口径02名称Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'口径02名称\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.口径02名称Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool _______工资分类 {
+            get {
+                try {
+                    return ((bool)(this[this.table职工._______工资分类Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'------工资分类\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工._______工资分类Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public int 工资顺序 {
+            get {
+                try {
+                    return ((int)(this[this.table职工.工资顺序Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工资顺序\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工资顺序Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 工资系数 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.工资系数Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'工资系数\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.工资系数Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ________工资固定工资 {
+            get {
+                try {
+                    return ((bool)(this[this.table职工.________工资固定工资Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'-------工资固定工资\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.________工资固定工资Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 岗位工资 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.岗位工资Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'岗位工资\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.岗位工资Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 岗资固定 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.岗资固定Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'岗资固定\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.岗资固定Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 浮动系数 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.浮动系数Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'浮动系数\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.浮动系数Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 岗资浮动 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.岗资浮动Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'岗资浮动\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.岗资浮动Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 保留工资 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.保留工资Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'保留工资\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.保留工资Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 年功资 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.年功资Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'年功资\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.年功资Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ________工资补贴 {
+            get {
+                try {
+                    return ((bool)(this[this.table职工.________工资补贴Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'-------工资补贴\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.________工资补贴Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 组长贴 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.组长贴Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'组长贴\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.组长贴Column] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public decimal 保健费 {
+            get {
+                try {
+                    return ((decimal)(this[this.table职工.保健费Column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'保健费\' in table \'职工\' is DBNull.", e);
+                }
+            }
+            set {
+                this[this.table职工.保健费Column] = value;
+            }
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public decimal 医疗贴 {
             get {

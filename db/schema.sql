@@ -1,0 +1,2 @@
+-- PostgreSQL schema of the tables the da… classes use (stands in for the SQL Server database).
+-- Every statement can run again on an existing database.
