@@ -1,0 +1,23 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+using Pub.WinForm;
+
+namespace DorleNix.WinUI
+{
+    static class Program
+    {
+        /// <summary>
+        /// Reads the settings, sets the current user and opens the main window. Sign-in is not rebuilt:
+        /// the user is the setting 登录名; the servers are the connection strings of the .config.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            State.CurrentUser = new UserInfo(ConfigurationManager.AppSettings["登录名"]);
+            Application.Run(new FrmMain());
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using Pub.DataAccess;
+using Pub.Servers;
+using DorleNix.Common.ZHGL.JiChu;
+
+namespace DorleNix.DataAccess.ZHGL.JiChu
+{
+    /// <summary>The working faces (table YG采掘工作面).</summary>
+    public class daYG采掘工作面 : DataAccessBase
+    {
+        public daYG采掘工作面() { }
+
+        public daYG采掘工作面(ServerInfo v_server) : base(v_server) { }
+
+        /// <summary>Fills the working faces: all of them, or with v_按ID the one with that ID.</summary>
+        public void fn查询YG采掘工作面(DataYG采掘工作面 v_ds, bool v_按ID, Guid v_ID)
+        {
+            DataBase.Fill(v_ds.YG采掘工作面, "select * from YG采掘工作面 where (not @p0 or ID = @p1) order by 序号, 工作面名称", v_按ID, v_ID);
+        }
+
+        /// <summary>
+        /// Writes the added, changed and deleted working faces; inside the caller's transaction, or
+        /// with v_启用事务 in one of its own.
+        /// </summary>
+        public void fn更新YG采掘工作面(DataYG采掘工作面 v_ds, bool v_启用事务)
+        {
+            if (v_启用事务)
+                DataBase.InTran(() => DataBase.Update(v_ds.YG采掘工作面, "YG采掘工作面", "ID"));
+            else
+                DataBase.Update(v_ds.YG采掘工作面, "YG采掘工作面", "ID");
+        }
+    }
+}

@@ -1,0 +1,44 @@
+// Stand-in for the outside Pub framework: the servers are the connection strings of the program's .config.
+using System.Collections.Generic;
+using System.Configuration;
+
+namespace Pub.Servers
+{
+    public class ServerInfo
+    {
+        public ServerInfo(string v_name, string v_connectionString, bool v_isMain)
+        {
+            ServerName = v_name;
+            ConnectionString = v_connectionString;
+            IsMainServer = v_isMain;
+        }
+        public string ServerName { get; private set; }
+        public string ConnectionString { get; private set; }
+        public bool IsMainServer { get; private set; }
+    }
+
+    public class ServerCollection : List<ServerInfo> { }
+
+    public static class ServerAdapter
+    {
+        private static ServerCollection _list;
+
+        /// <summary>The first connection string is the main server; the others are branch units.</summary>
+        public static ServerCollection Serverlist
+        {
+            get
+            {
+                if (_list == null)
+                {
+                    var list = new ServerCollection();
+                    foreach (ConnectionStringSettings cs in ConfigurationManager.ConnectionStrings)
+                    {
+                        list.Add(new ServerInfo(cs.Name, cs.ConnectionString, list.Count == 0));
+                    }
+                    _list = list;
+                }
+                return _list;
+            }
+        }
+    }
+}

@@ -1,0 +1,288 @@
+// Stand-in for the outside Pub framework: the data form every screen derives from.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Pub.SysMessage;
+
+namespace Pub.WinForm
+{
+    public class DataFormCancelEventArgs : CancelEventArgs { }
+
+    /// <summary>The binding source of a data form: a BindingSource that also gives its DataTable.</summary>
+    public class DataFormBindingSource : BindingSource
+    {
+        public string CurrentFilter { get; set; }
+        public string CurrentSort { get; set; }
+
+        /// <summary>The table behind DataSource/DataMember.</summary>
+        public DataTable DataTable
+        {
+            get { var view = List as DataView; return view == null ? null : view.Table; }
+        }
+    }
+
+    /// <summary>
+    /// A form over one binding source. Its toolbar buttons raise the form's events; a card opened with
+    /// another form's DataSource works on that form's current row, and on a new row when opened to add.
+    /// </summary>
+    public class DataForm : Form
+    {
+        public delegate void DataFormCancelEventHandler(object sender, DataFormCancelEventArgs e);
+        public delegate void DataNetMessageReceivedEventHandler(object sender, MessageInfo e);
+
+        protected DataFormBindingSource dataSource = new DataFormBindingSource();
+        private DataToolSctrip _toolStrip;
+        private bool _loaded;
+        private DataRow _newRow;
+        internal readonly List<ValidateRule> Rules = new List<ValidateRule>();
+
+        public event EventHandler InitializeDataForm;
+        public event EventHandler Current;
+        public event DataFormCancelEventHandler BeforeDataQuery;
+        public event EventHandler DataQuerying;
+        public event EventHandler DataAddingNew;
+        public event EventHandler DataEditing;
+        public event EventHandler DataViewing;
+        public event EventHandler DataDeleting;
+        public event DataFormCancelEventHandler DataSaving;
+        public event DataNetMessageReceivedEventHandler DataNetMessageReceived;
+
+        public DataForm()
+        {
+            dataSource.CurrentChanged += dataSource_CurrentChanged;
+            AutoCloseOnSave = true;
+        }
+
+        public DataMode DataMode { get; set; }
+        public DataTableEditor DetailEditor { get; set; }
+        public bool IsMainTableEditor { get; set; }
+        public bool AutoCloseOnSave { get; set; }
+
+        public DataToolSctrip DataToolStrip
+        {
+            get { return _toolStrip; }
+            set { _toolStrip = value; if (value != null) value.Form = this; }
+        }
+
+        /// <summary>
+        /// The form's binding source. Setting another form's source moves every binding of this form
+        /// (to the old source, or to its DataSet's table) onto it, so both forms share rows and position.
+        /// </summary>
+        public DataFormBindingSource DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                DataFormBindingSource old = dataSource;
+                if (value == null || value == old) return;
+                foreach (Control c in AllControls(this))
+                {
+                    foreach (Binding b in c.DataBindings.Cast<Binding>().ToList())
+                    {
+                        string field = null;
+                        if (b.DataSource == old) field = b.BindingMemberInfo.BindingMember;
+                        else if (old.DataSource != null && b.DataSource == old.DataSource && b.BindingMemberInfo.BindingPath == old.DataMember)
+                            field = b.BindingMemberInfo.BindingField;
+                        if (field == null) continue;
+                        c.DataBindings.Remove(b);
+                        c.DataBindings.Add(new Binding(b.PropertyName, value, field, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString));
+                    }
+                    var grid = c as DataGridView;
+                    if (grid != null && grid.DataSource == old) grid.DataSource = value;
+                }
+                old.CurrentChanged -= dataSource_CurrentChanged;
+                value.CurrentChanged += dataSource_CurrentChanged;
+                dataSource = value;
+            }
+        }
+
+        internal static IEnumerable<Control> AllControls(Control v_parent)
+        {
+            foreach (Control c in v_parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in AllControls(c)) yield return child;
+            }
+        }
+
+        /// <summary>The row of the current record, or null.</summary>
+        public DataRow CurrentDataRow
+        {
+            get { var view = dataSource.Current as DataRowView; return view == null ? null : view.Row; }
+        }
+
+        /// <summary>Pending edits of the current record, or unsaved rows in the DataSet.</summary>
+        public bool HasChanges()
+        {
+            var view = dataSource.Current as DataRowView;
+            if (view != null && (view.IsNew || view.IsEdit)) return true;
+            DataTable table = dataSource.DataTable;
+            if (table == null) return false;
+            return table.DataSet != null ? table.DataSet.HasChanges() : table.GetChanges() != null;
+        }
+
+        public void AcceptChanges()
+        {
+            dataSource.EndEdit();
+            if (dataSource.DataTable != null) dataSource.DataTable.AcceptChanges();
+        }
+
+        public void AddStringValidateRule(bool v_allowEmpty, string v_column, string v_caption, int v_minLength, int v_maxLength, bool v_trim)
+        {
+            Rules.Add(ValidateRule.ForString(v_allowEmpty, v_column, v_caption, v_minLength, v_maxLength));
+        }
+
+        internal bool HasHandler(string v_action)
+        {
+            switch (v_action)
+            {
+                case "查询": return DataQuerying != null;
+                case "添加": return DataAddingNew != null;
+                case "修改": return DataEditing != null;
+                case "删除": return DataDeleting != null;
+                case "查看": return DataViewing != null;
+                case "保存": return DataSaving != null;
+                default: return true;
+            }
+        }
+
+        /// <summary>Carries out a toolbar button's action.</summary>
+        internal void RunAction(string v_action)
+        {
+            switch (v_action)
+            {
+                case "查询": Query(); break;
+                case "添加": Raise(DataAddingNew); break;
+                case "修改": Raise(DataEditing); break;
+                case "删除": Raise(DataDeleting); break;
+                case "查看": Raise(DataViewing); break;
+                case "保存": Save(); break;
+                case "取消":
+                    dataSource.CancelEdit();
+                    if (Modal) Close();
+                    break;
+                case "关闭": Close(); break;
+            }
+        }
+
+        private void Raise(EventHandler v_handler)
+        {
+            if (v_handler == null) return;
+            try { v_handler(this, EventArgs.Empty); }
+            catch (Exception ex) { ExceptionPolicy.ShowMessage(this, Text, ex); }
+        }
+
+        /// <summary>Raises BeforeDataQuery and, unless it is cancelled, DataQuerying.</summary>
+        public void Query()
+        {
+            var e = new DataFormCancelEventArgs();
+            if (BeforeDataQuery != null) BeforeDataQuery(this, e);
+            if (!e.Cancel) Raise(DataQuerying);
+            CancelBlankNewRows();
+        }
+
+        private void CancelBlankNewRows()
+        {
+            foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>()) grid.CancelBlankNewRow();
+        }
+
+        /// <summary>
+        /// Ends the edits, checks the validation rules of the form and its grids, then raises DataSaving.
+        /// A broken rule, a cancel or an exception stops the save; a card saved in full closes.
+        /// </summary>
+        public void Save()
+        {
+            foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>())
+            {
+                grid.EndEdit();
+                grid.CancelBlankNewRow();
+            }
+            // Mono neither validates a form nor pulls bound values on EndEdit: the values are written here.
+            foreach (Control c in AllControls(this))
+                foreach (Binding b in c.DataBindings)
+                    if (b.DataSource == dataSource) b.WriteValue();
+            dataSource.EndEdit();
+            string error = Rules.Select(r => r.Check(dataSource.DataTable)).FirstOrDefault(m => m != null)
+                ?? AllControls(this).OfType<DataTableEditor>().SelectMany(g => g.Rules.Select(r => r.Check(g.CurrentDataTable))).FirstOrDefault(m => m != null);
+            if (error != null)
+            {
+                Msg.Warning(error);
+                return;
+            }
+            var e = new DataFormCancelEventArgs();
+            try
+            {
+                if (DataSaving != null) DataSaving(this, e);
+            }
+            catch (Exception ex)
+            {
+                ExceptionPolicy.ShowMessage(this, "保存", ex);
+                return;
+            }
+            if (!e.Cancel && Modal && AutoCloseOnSave && !IsDisposed)
+            {
+                DialogResult = DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// Empty values go to the row as DBNull and come back as the binding's NullValue (an empty text, a
+        /// NullDateTime), which Mono's Binding does not do by itself.
+        /// </summary>
+        private static void HandleNulls(Binding v_binding)
+        {
+            v_binding.Parse += (s, e) =>
+            {
+                if (e.DesiredType != typeof(string) && (Equals(e.Value, v_binding.NullValue) || "".Equals(e.Value)))
+                    e.Value = DBNull.Value;
+            };
+            v_binding.Format += (s, e) =>
+            {
+                if (e.Value == DBNull.Value)
+                    e.Value = v_binding.NullValue ?? (e.DesiredType.IsValueType ? Activator.CreateInstance(e.DesiredType) : null);
+            };
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            foreach (Control c in AllControls(this))
+                foreach (Binding b in c.DataBindings)
+                    if (b.DataSource == dataSource) HandleNulls(b);
+            Raise(InitializeDataForm);
+            CancelBlankNewRows();
+            if (DataMode.IsAdd())
+            {
+                // The new row stands last in the view; Mono's BindingSource does not always move onto it.
+                dataSource.AddNew();
+                dataSource.Position = dataSource.Count - 1;
+                _newRow = CurrentDataRow;
+            }
+            _loaded = true;
+            Raise(Current);
+            if (_toolStrip != null) _toolStrip.ApplyMode(DataMode);
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (DataMode.IsDelete()) Raise(DataDeleting);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            // A card closed before its new row was saved leaves no row behind.
+            dataSource.CancelEdit();
+            if (_newRow != null && _newRow.RowState == DataRowState.Added) _newRow.Delete();
+            base.OnFormClosed(e);
+        }
+
+        private void dataSource_CurrentChanged(object sender, EventArgs e)
+        {
+            if (_loaded) Raise(Current);
+        }
+    }
+}
