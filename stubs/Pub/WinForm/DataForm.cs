@@ -130,7 +130,7 @@ namespace Pub.WinForm
             if (dataSource.DataTable != null) dataSource.DataTable.AcceptChanges();
         }
 
-        public void AddStringValidateRule(bool v_allowEmpty, string v_column, string v_caption, int v_minLength, int v_maxLength, bool v_trim)
+        public void AddStringValidateRule(bool v_allowEmpty, string v_column, string v_caption, int v_minLength, int v_maxLength, bool v_flag)
         {
             Rules.Add(ValidateRule.ForString(v_allowEmpty, v_column, v_caption, v_minLength, v_maxLength));
         }
@@ -201,9 +201,10 @@ namespace Pub.WinForm
                 grid.CancelBlankNewRow();
             }
             // Mono neither validates a form nor pulls bound values on EndEdit: the values are written here.
-            foreach (Control c in AllControls(this))
-                foreach (Binding b in c.DataBindings)
-                    if (b.DataSource == dataSource) b.WriteValue();
+            if (dataSource.Current != null)
+                foreach (Control c in AllControls(this))
+                    foreach (Binding b in c.DataBindings)
+                        if (b.DataSource == dataSource) b.WriteValue();
             dataSource.EndEdit();
             string error = Rules.Select(r => r.Check(dataSource.DataTable)).FirstOrDefault(m => m != null)
                 ?? AllControls(this).OfType<DataTableEditor>().SelectMany(g => g.Rules.Select(r => r.Check(g.CurrentDataTable))).FirstOrDefault(m => m != null);
