@@ -41,6 +41,9 @@ namespace DorleNix.Tests
                 var list = ui.Open<Frm工作面列表>("工作面列表");
                 BindingSource faces = Source(Ui.Find<DataTableEditor>(list, "grid数据"));
                 Assert.Equal(1, faces.Count);
+                Ui.Db("insert into YG采掘工作面 (ID, 工作面名称, 序号) values (@p0, '8201工作面', 2)", Guid.NewGuid());
+                Ui.Press(list, "tool查询");
+                Assert.Equal(2, faces.Count);
 
                 Ui.OnNext<frm工作面卡片>(card =>
                 {
@@ -57,7 +60,7 @@ namespace DorleNix.Tests
                 Assert.Equal("综采一队", added["施工单位名称"]);
                 Assert.Equal(180.5m, added["采长"]);
                 Assert.Equal(new DateTime(2026, 3, 1), added["安装日期"]);
-                Assert.Equal(2, faces.Count);
+                Assert.Equal(3, faces.Count);
 
                 faces.Position = faces.Find("工作面名称", "8102工作面");
                 Ui.OnNext<frm工作面卡片>(card =>
@@ -79,7 +82,7 @@ namespace DorleNix.Tests
 
                 Ui.Press(list, "tool删除");
                 Assert.Null(Face("8102工作面"));
-                Assert.Equal(1, faces.Count);
+                Assert.Equal(2, faces.Count);
                 Assert.Equal(new[] { "真的要删除当前记录吗？" }, ui.Messages);
             }
         }
