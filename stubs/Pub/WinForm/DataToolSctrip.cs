@@ -49,7 +49,6 @@ namespace Pub.WinForm
 
         public ToolStripItem tool保存 { get { return Items["tool保存"]; } }
         public ToolStripItem tool删除 { get { return Items["tool删除"]; } }
-        public ToolStripItem tool关闭 { get { return Items["tool关闭"]; } }
 
         public bool AutoSetItemVisible { get; set; }
         public bool CanRaise { get; set; }
