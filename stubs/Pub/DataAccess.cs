@@ -120,12 +120,13 @@ namespace Pub.DataAccess
             Fill(schema, "select * from " + v_dbTable + " where false");
             List<string> cols = v_table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
                 .Where(n => schema.Columns.Contains(n)).ToList();
-            string where = string.Join(" and ", v_keys.Select((k, i) => k + " = @p" + (cols.Count + i)));
+            // The key columns' condition, their parameters numbered from v_first on.
+            Func<int, string> where = v_first => string.Join(" and ", v_keys.Select((k, i) => k + " = @p" + (v_first + i)));
             foreach (DataRow row in v_table.Select(null, null, DataViewRowState.Deleted))
-                Execute("delete from " + v_dbTable + " where " + string.Join(" and ", v_keys.Select((k, i) => k + " = @p" + i)),
+                Execute("delete from " + v_dbTable + " where " + where(0),
                     v_keys.Select(k => row[k, DataRowVersion.Original]).ToArray());
             foreach (DataRow row in v_table.Select(null, null, DataViewRowState.ModifiedCurrent))
-                Execute("update " + v_dbTable + " set " + string.Join(", ", cols.Select((c, i) => c + " = @p" + i)) + " where " + where,
+                Execute("update " + v_dbTable + " set " + string.Join(", ", cols.Select((c, i) => c + " = @p" + i)) + " where " + where(cols.Count),
                     cols.Select(c => row[c]).Concat(v_keys.Select(k => row[k, DataRowVersion.Original])).ToArray());
             foreach (DataRow row in v_table.Select(null, null, DataViewRowState.Added))
                 Execute("insert into " + v_dbTable + " (" + string.Join(", ", cols) + ") values (" + string.Join(", ", cols.Select((c, i) => "@p" + i)) + ")",

@@ -20,7 +20,14 @@ namespace Pub.WinForm
         /// <summary>The table behind DataSource/DataMember.</summary>
         public DataTable DataTable
         {
-            get { var view = List as DataView; return view == null ? null : view.Table; }
+            get { DataView view = ViewOf(this); return view == null ? null : view.Table; }
+        }
+
+        /// <summary>The DataView a grid or a binding source shows (through a BindingSource, or itself).</summary>
+        internal static DataView ViewOf(object v_source)
+        {
+            var bs = v_source as BindingSource;
+            return (bs != null ? bs.List : v_source) as DataView;
         }
     }
 

@@ -46,8 +46,8 @@ namespace Pub.WinForm
         public DataTable GetDataSource(string 输入码)
         {
             QueryData(输入码);
-            var view = dataSource.List as DataView;
-            return view != null ? view.Table : dataSource.DataSource as DataTable;
+            DataView view = DataFormBindingSource.ViewOf(dataSource);
+            return view == null ? null : view.Table;
         }
 
         /// <summary>Shows the list for the typed text and returns the row the user chose, or null.</summary>

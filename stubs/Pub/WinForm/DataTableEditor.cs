@@ -25,8 +25,7 @@ namespace Pub.WinForm
         {
             get
             {
-                var bs = DataSource as BindingSource;
-                var view = (bs != null ? bs.List : DataSource) as DataView;
+                DataView view = DataFormBindingSource.ViewOf(DataSource);
                 return view != null ? view.Table : DataSource as DataTable;
             }
         }
@@ -57,8 +56,7 @@ namespace Pub.WinForm
         /// </summary>
         internal void CancelBlankNewRow()
         {
-            var bs = DataSource as BindingSource;
-            var view = (bs != null ? bs.List : DataSource) as DataView;
+            DataView view = DataFormBindingSource.ViewOf(DataSource);
             if (view == null) return;
             foreach (DataRowView row in view.Cast<DataRowView>().Where(r => r.IsNew).ToList())
                 if (view.Table.Columns.Cast<DataColumn>().All(c => Equals(row[c.Ordinal], c.DefaultValue)))
