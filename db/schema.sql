@@ -87,3 +87,51 @@ create table if not exists YG成本类别 (
     名称 varchar(100),
     类别 varchar(50)
 );
+
+-- ZHGL/ChanLiang: the daily actual output and the daily, monthly and annual planned output of the departments.
+create table if not exists YG日实际产量 (
+    日期 date not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    类别 varchar(50),
+    产量 numeric(18,4),
+    备注 varchar(200),
+    操作员 varchar(50),
+    计算机 varchar(100),
+    时间 timestamp,
+    primary key (日期, 部门编码)
+);
+create table if not exists YG日计划产量 (
+    日期 date not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    计划产量 numeric(18,4),
+    备注 varchar(100),
+    操作员 varchar(50),
+    计算机 varchar(100),
+    时间 timestamp,
+    primary key (日期, 部门编码)
+);
+create table if not exists YG月计划产量 (
+    年 integer not null,
+    月 integer not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    计划产量 numeric(18,4),
+    备注 varchar(100),
+    操作员 varchar(50),
+    计算机 varchar(100),
+    时间 timestamp,
+    primary key (年, 月, 部门编码)
+);
+create table if not exists YG年计划产量 (
+    年 integer not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    计划产量 numeric(18,4),
+    备注 varchar(100),
+    操作员 varchar(50),
+    计算机 varchar(100),
+    时间 timestamp,
+    primary key (年, 部门编码)
+);

@@ -1,0 +1,42 @@
+using System.Data;
+using Pub.DataAccess;
+using Pub.Servers;
+using DorleNix.Common.ZHGL.ChanLiang;
+
+namespace DorleNix.DataAccess.ZHGL.ChanLiang
+{
+    /// <summary>The monthly planned output (table YG月计划产量), one row per department and month.</summary>
+    public class da月计划产量 : DataAccessBase
+    {
+        public da月计划产量() { }
+
+        public da月计划产量(ServerInfo v_server) : base(v_server) { }
+
+        /// <summary>Fills the rows of the month for the departments of 部门列表 category v_部门列表类别 that the user holds (用户部门).</summary>
+        public void fn查询(Data月计划产量 v_ds, int v_年, int v_月, string v_登录名, string v_部门列表类别)
+        {
+            DataBase.Fill(v_ds.YG月计划产量, @"select * from YG月计划产量 where 年 = @p0 and 月 = @p1
+and 部门编码 in (select 部门编码 from 用户部门 where 用户编码 = @p2)
+and 部门编码 in (select 部门编码 from 部门列表 where 部门列表类别 = @p3)
+order by 部门编码", v_年, v_月, v_登录名, v_部门列表类别);
+        }
+
+        /// <summary>The departments of category v_部门列表类别 that the user holds and that have no row for the month yet: 部门编码, 部门名称.</summary>
+        public DataSet fn追加查询(int v_年, int v_月, string v_登录名, string v_部门列表类别)
+        {
+            DataSet ds = new DataSet();
+            DataBase.Fill(ds.Tables.Add("部门"), @"select bm.部门编码, bm.部门名称 from 部门 bm
+where bm.部门编码 in (select 部门编码 from 用户部门 where 用户编码 = @p2)
+and bm.部门编码 in (select 部门编码 from 部门列表 where 部门列表类别 = @p3)
+and not exists (select 1 from YG月计划产量 x where x.部门编码 = bm.部门编码 and x.年 = @p0 and x.月 = @p1)
+order by bm.部门编码", v_年, v_月, v_登录名, v_部门列表类别);
+            return ds;
+        }
+
+        /// <summary>Writes the added, changed and deleted rows in one transaction.</summary>
+        public void fn更新(DataTable v_table)
+        {
+            DataBase.InTran(() => DataBase.Update(v_table, "YG月计划产量", "年", "月", "部门编码"));
+        }
+    }
+}
