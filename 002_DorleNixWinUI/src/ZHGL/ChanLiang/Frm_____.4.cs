@@ -214,7 +214,8 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                 DataRow[] rows = this.dataSource.DataTable.Select("isnull(计划产量,0) <>0 ");
                 if (rows.Length <= 0)
                 {
-                    for (int i = 0; i < ds年计划产量.YG年计划产量.Rows.Count; i++)
+                    // Backwards: deleting an Added row removes it from Rows and shifts the later ones.
+                    for (int i = ds年计划产量.YG年计划产量.Rows.Count - 1; i >= 0; i--)
                     {
                         DataRow row = ds年计划产量.YG年计划产量.Rows[i];
                         // Delete throws on a row that is already deleted.

@@ -226,7 +226,8 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                 DataRow[] drRow = this.dataSource.DataTable.Select("isnull(计划产量,0) <>0 ");
                 if(drRow.Length <=0)
                 {
-                    for (int i = 0; i < this.ds日计划产量.YG日计划产量.Rows.Count; i++)
+                    // Backwards: deleting an Added row removes it from Rows and shifts the later ones.
+                    for (int i = this.ds日计划产量.YG日计划产量.Rows.Count - 1; i >= 0; i--)
                     {
                         DataRow dr1 = this.ds日计划产量.YG日计划产量.Rows[i];
                         if (dr1.RowState != DataRowState.Deleted)
