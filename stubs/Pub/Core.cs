@@ -46,6 +46,16 @@ namespace Pub
     {
         /// <summary>The "no date" value that empty date boxes report.</summary>
         public static readonly DateTime NullDateTime = new DateTime(1900, 1, 1);
+
+        /// <summary>The clock of the main database, not the local one.</summary>
+        public static DateTime ServerTime
+        {
+            get
+            {
+                using (var db = new DataAccess.DataBase(Servers.ServerAdapter.Serverlist[0]))
+                    return Convert.ToDateTime(db.GetScalar("select localtimestamp"));
+            }
+        }
     }
 }
 

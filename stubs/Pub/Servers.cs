@@ -15,9 +15,18 @@ namespace Pub.Servers
         public string ServerName { get; private set; }
         public string ConnectionString { get; private set; }
         public bool IsMainServer { get; private set; }
+        /// <summary>Whether the unit is shut down; every configured unit runs.</summary>
+        public bool IsStoped { get { return false; } }
     }
 
-    public class ServerCollection : List<ServerInfo> { }
+    public class ServerCollection : List<ServerInfo>
+    {
+        /// <summary>The unit of that name, or null.</summary>
+        public ServerInfo this[string v_serverName]
+        {
+            get { return Find(s => s.ServerName == v_serverName); }
+        }
+    }
 
     public static class ServerAdapter
     {

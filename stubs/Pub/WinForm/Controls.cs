@@ -1,16 +1,112 @@
 // Stand-in for the outside Pub framework: the input boxes of the cards.
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
 namespace Pub.WinForm
 {
-    public class TextBoxX : TextBox { }
+    public enum AutoCompleteDataSourceRefreshMode
+    {
+        Always, Inhibit, RelatedTextBoxChange, AutoCompleteDataSourceRefreshMode_ChangedByCurrentComplete, OnControlTextChange,
+        AfterPopup, OnSetDataSelectFormOnly, OnTextChanged, OnlyOnce
+    }
+
+    public enum TextBoxXListSourceMode
+    {
+        NoList, RememberSource, NoSource, TextBoxXListSourceMode_None, ListStringSource, StringList, TextBoxXListSourceMode_StringArray
+    }
+
+    public enum TextBoxDropDownStyle
+    {
+        DropDown, Manual, Combo, DropDownList, TextBoxDropDownStyle_FixedCurrentlyText, TextBoxDropDownStyle_DropDownList
+    }
+
+    /// <summary>A text box with a list of choices (ListStringSource, or the strings appended in code).</summary>
+    public class TextBoxX : TextBox
+    {
+        private readonly List<string> _choices = new List<string>();
+
+        /// <summary>The choices offered for the box.</summary>
+        public string[] ListStringSource
+        {
+            get { return _choices.ToArray(); }
+            set { _choices.Clear(); if (value != null) _choices.AddRange(value); }
+        }
+
+        public void ClearStringList()
+        {
+            _choices.Clear();
+        }
+
+        public void AppendToStringList(string v_text)
+        {
+            if (!_choices.Contains(v_text)) _choices.Add(v_text);
+        }
+
+        public bool AllowEmpty { get; set; }
+        public bool AllowSpecialCharacter { get; set; }
+        public bool AlwaysShowAutoComplete { get; set; }
+        public AutoCompleteDataSourceRefreshMode AutoCompleteRefreshMode { get; set; }
+        public bool AutocompleteEnabled { get; set; }
+        public bool AutoSetReadOnlyColor { get; set; }
+        public bool DecimalInput { get; set; }
+        public int DecimalInputDigits { get; set; }
+        public decimal DecimalInputMaxValue { get; set; }
+        public decimal DecimalInputMinValue { get; set; }
+        public string DefaultGroupName { get; set; }
+        public bool DefaultValueEnabled { get; set; }
+        public bool DefaultValueOnAllTextIsNull { get; set; }
+        public bool DefaultValueOnDefaultTag { get; set; }
+        public bool DefaultValueOnFormAddMode { get; set; }
+        public string DefaultValueTag { get; set; }
+        public bool DrawBottomLine { get; set; }
+        public TextBoxDropDownStyle DropDownStyle { get; set; }
+        public string InternalText { get; set; }
+        public Color LineColor { get; set; }
+        public string[] ListDataFields { get; set; }
+        public string ListDataTableDisplayField { get; set; }
+        public DataTable ListDataTableSource { get; set; }
+        public object ListSelectFormSource { get; set; }
+        public TextBoxXListSourceMode ListSourceMode { get; set; }
+        public string MultiValueCaption { get; set; }
+        public bool MultiVauleSelect { get; set; }
+        public string NumberFormat { get; set; }
+        public bool RememberModeAllowDelete { get; set; }
+        public bool RememberSourceByObjectID { get; set; }
+        public string RememberSourceGroupName { get; set; }
+        public object RuleSource { get; set; }
+        public DataRow SelectedDataRow { get; set; }
+        public int SelectedIndex { get; set; }
+        public string TipInformaion { get; set; }
+        public object Value { get; set; }
+    }
 
     /// <summary>A date typed as yyyy-MM-dd; an empty box holds DateTimeEx.NullDateTime.</summary>
     public class DateTextBox : TextBox
     {
         public event EventHandler DateValueChanged;
+
+        public bool AllowEmpty { get; set; }
+        public bool AutoSetReadOnlyColor { get; set; }
+        public bool Checked { get; set; }
+        public bool ControlMaxDate { get; set; }
+        public bool ControlMinDate { get; set; }
+        public bool DrawBottomLine { get; set; }
+        public DateTimePickerFormat Format { get; set; }
+        public string InputText { get; set; }
+        public Color LineColor { get; set; }
+        public string Mask { get; set; }
+        public DateTime MaxDate { get; set; }
+        public DateTime MinDate { get; set; }
+        public object RuleSource { get; set; }
+        public bool ShowCheckBox { get; set; }
+        public bool ShowChooseButton { get; set; }
+        public bool ShowClearButton { get; set; }
+        public bool ShowUpDown { get; set; }
 
         public DateTime DateValue
         {
@@ -48,6 +144,21 @@ namespace Pub.WinForm
 
         public DataSelectForm DataSelectForm { get; set; }
 
+        public bool AllowEmpty { get; set; }
+        public bool AlwaysShowAutoComplete { get; set; }
+        public AutoCompleteDataSourceRefreshMode AutoCompleteRefreshMode { get; set; }
+        public string AutocompleteCurrentKeyText { get; set; }
+        public string AutocompleteCurrentText { get; set; }
+        public bool AutocompleteEnabled { get; set; }
+        public bool AutoSetReadOnlyColor { get; set; }
+        public DataRow DataRow { get; set; }
+        public bool DrawBottomLine { get; set; }
+        public bool EventLock { get; set; }
+        public Color LineColor { get; set; }
+        public string MultiValueCaption { get; set; }
+        public bool MultiVauleSelect { get; set; }
+        public bool p_AutoFilterValueChangeEvent { get; set; }
+
         public string ValueText
         {
             get { return _valueText; }
@@ -74,5 +185,58 @@ namespace Pub.WinForm
             ValueText = Convert.ToString(row[DataSelectForm.KeyFieldName]);
             Text = Convert.ToString(row[DataSelectForm.KeyTextFieldName]);
         }
+    }
+
+    /// <summary>A date picker; with its check box cleared it reports DateTimeEx.NullDateTime.</summary>
+    public class DateTimePickerX : DateTimePicker
+    {
+        public new DateTime Value
+        {
+            get { return ShowCheckBox && !Checked ? DateTimeEx.NullDateTime : base.Value; }
+            set
+            {
+                if (value == DateTimeEx.NullDateTime && ShowCheckBox) { Checked = false; return; }
+                base.Value = value;
+                if (ShowCheckBox) Checked = true;
+            }
+        }
+    }
+
+    public class RadioButtonX : RadioButton { }
+
+    /// <summary>A container of data controls.</summary>
+    public class DataPanel : Panel { }
+
+    /// <summary>A panel under a caption bar.</summary>
+    public class DropDownPanel : Panel
+    {
+        private readonly Label _caption = new Label { Dock = DockStyle.Top, Height = 20, BackColor = SystemColors.ActiveCaption };
+
+        public DropDownPanel()
+        {
+            Controls.Add(_caption);
+        }
+
+        public string Caption
+        {
+            get { return _caption.Text; }
+            set { _caption.Text = value; }
+        }
+
+        public int DefaultHeight { get; set; }
+        public int DefaultWidth { get; set; }
+    }
+
+    /// <summary>The binding source of a master-detail form's detail rows.</summary>
+    public class DetailDataSouce : BindingSource
+    {
+        public DetailDataSouce() { }
+        public DetailDataSouce(IContainer v_container) : base(v_container) { }
+
+        public string CurrentFilter { get; set; }
+        public string CurrentSort { get; set; }
+        public BindingSource InnerBindingSource { get; set; }
+        public string LinkedDetailFields { get; set; }
+        public string LinkedMasterFields { get; set; }
     }
 }

@@ -56,6 +56,10 @@ namespace Pub.WinForm
         public event EventHandler DataDeleting;
         public event DataFormCancelEventHandler DataSaving;
         public event DataNetMessageReceivedEventHandler DataNetMessageReceived;
+        public event DataFormCancelEventHandler BeforeDataValidating;
+        public event DataFormCancelEventHandler BeforeDataSave;
+        public event EventHandler Printing;
+        public event EventHandler PrintPreviewing;
 
         public DataForm()
         {
@@ -67,6 +71,20 @@ namespace Pub.WinForm
         public DataTableEditor DetailEditor { get; set; }
         public bool IsMainTableEditor { get; set; }
         public bool AutoCloseOnSave { get; set; }
+        public bool AutoQuestionSave { get; set; }
+        public int CurrentRecordPosition { get; set; }
+        public bool EventLock { get; set; }
+        /// <summary>The control focused when the form is shown.</summary>
+        public Control FirstActiveControl { get; set; }
+
+        /// <summary>True until the form has loaded (InitializeDataForm runs while loading).</summary>
+        public bool IsLoading { get { return !_loaded; } }
+
+        // Rights are not rebuilt: every user may do everything.
+        public bool AllowAddNew { get { return true; } }
+        public bool AllowEdit { get { return true; } }
+        public bool AllowDelete { get { return true; } }
+        public bool AllowSelect { get { return true; } }
 
         public DataToolSctrip DataToolStrip
         {
@@ -152,6 +170,8 @@ namespace Pub.WinForm
                 case "删除": return DataDeleting != null;
                 case "查看": return DataViewing != null;
                 case "保存": return DataSaving != null;
+                case "打印": return Printing != null;
+                case "打印预览": return PrintPreviewing != null;
                 default: return true;
             }
         }
@@ -172,7 +192,33 @@ namespace Pub.WinForm
                     if (Modal) Close();
                     break;
                 case "关闭": Close(); break;
+                case "保存并新增": SaveAndAddNew(); break;
+                case "打印": Raise(Printing); break;
+                case "打印预览": Raise(PrintPreviewing); break;
+                case "导出":
+                    DataTableEditor grid = DetailEditor ?? AllControls(this).OfType<DataTableEditor>().FirstOrDefault();
+                    if (grid != null) grid.fnExecuteExportExcel();
+                    break;
             }
+        }
+
+        public void Edit()
+        {
+            Raise(DataEditing);
+        }
+
+        public void View()
+        {
+            Raise(DataViewing);
+        }
+
+        /// <summary>Saves without closing and, once saved, moves onto a new row.</summary>
+        public void SaveAndAddNew()
+        {
+            if (!SaveCore(false)) return;
+            dataSource.AddNew();
+            dataSource.Position = dataSource.Count - 1;
+            _newRow = CurrentDataRow;
         }
 
         private void Raise(EventHandler v_handler)
@@ -197,10 +243,31 @@ namespace Pub.WinForm
         }
 
         /// <summary>
-        /// Ends the edits, checks the validation rules of the form and its grids, then raises DataSaving.
-        /// A broken rule, a cancel or an exception stops the save; a card saved in full closes.
+        /// Ends the edits, raises BeforeDataValidating, checks the validation rules of the form and its
+        /// grids, raises BeforeDataSave, then DataSaving. A broken rule, a cancel or an exception stops
+        /// the save; a card saved in full closes.
         /// </summary>
         public void Save()
+        {
+            SaveCore(AutoCloseOnSave);
+        }
+
+        /// <summary>Raises a cancelable event; false when a handler cancels or throws.</summary>
+        private bool RaiseCancelable(DataFormCancelEventHandler v_handler, string v_title)
+        {
+            if (v_handler == null) return true;
+            var e = new DataFormCancelEventArgs();
+            try { v_handler(this, e); }
+            catch (Exception ex)
+            {
+                ExceptionPolicy.ShowMessage(this, v_title, ex);
+                return false;
+            }
+            return !e.Cancel;
+        }
+
+        /// <summary>The save sequence; true when the rows were saved.</summary>
+        private bool SaveCore(bool v_close)
         {
             foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>())
             {
@@ -213,13 +280,15 @@ namespace Pub.WinForm
                     foreach (Binding b in c.DataBindings)
                         if (b.DataSource == dataSource) b.WriteValue();
             dataSource.EndEdit();
+            if (!RaiseCancelable(BeforeDataValidating, "验证")) return false;
             string error = Rules.Select(r => r.Check(dataSource.DataTable)).FirstOrDefault(m => m != null)
                 ?? AllControls(this).OfType<DataTableEditor>().SelectMany(g => g.Rules.Select(r => r.Check(g.CurrentDataTable))).FirstOrDefault(m => m != null);
             if (error != null)
             {
                 Msg.Warning(error);
-                return;
+                return false;
             }
+            if (!RaiseCancelable(BeforeDataSave, "保存")) return false;
             var e = new DataFormCancelEventArgs();
             try
             {
@@ -228,12 +297,13 @@ namespace Pub.WinForm
             catch (Exception ex)
             {
                 ExceptionPolicy.ShowMessage(this, "保存", ex);
-                return;
+                return false;
             }
-            if (!e.Cancel && Modal && AutoCloseOnSave && !IsDisposed)
+            if (!e.Cancel && Modal && v_close && !IsDisposed)
             {
                 DialogResult = DialogResult.OK;
             }
+            return !e.Cancel;
         }
 
         /// <summary>
@@ -272,11 +342,14 @@ namespace Pub.WinForm
             _loaded = true;
             Raise(Current);
             if (_toolStrip != null) _toolStrip.ApplyMode(DataMode);
+            foreach (DataToolSctrip other in AllControls(this).OfType<DataToolSctrip>().Where(t => t != _toolStrip).ToList())
+                other.ApplyMode(DataMode);
         }
 
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
+            if (FirstActiveControl != null) FirstActiveControl.Focus();
             if (DataMode.IsDelete()) Raise(DataDeleting);
         }
 
@@ -292,5 +365,11 @@ namespace Pub.WinForm
         {
             if (_loaded) Raise(Current);
         }
+    }
+
+    /// <summary>A data form with a second binding source for the detail rows of the current record.</summary>
+    public class DataFormMasterDetail : DataForm
+    {
+        protected DetailDataSouce detailDataSouce = new DetailDataSouce();
     }
 }

@@ -31,6 +31,7 @@ namespace Pub.WinForm
 
         public string KeyFieldName { get; set; }
         public string KeyTextFieldName { get; set; }
+        public bool IsListWindow { get; set; }
 
         /// <summary>The grid of the rows; a form without one gets a grid of its own.</summary>
         public DataTableEditor SelectTable

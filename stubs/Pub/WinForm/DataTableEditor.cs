@@ -1,4 +1,5 @@
 // Stand-in for the outside Pub framework: the data grid of the screens.
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -7,9 +8,16 @@ using System.Windows.Forms;
 
 namespace Pub.WinForm
 {
-    public enum DataGridViewCheckBoxSelectMode { Click, 开关 }
+    public enum DataGridViewCheckBoxSelectMode
+    {
+        Click, 开关, None, Default, Normal, Current, KeyMouse, MultiRowSelectMode, MultiSelect, NoSelect, Object, 开启所有CheckBox
+    }
 
-    public enum DataGridViewDisplaySizeMode { DisplayedCellsExceptHeaders, TableFormat }
+    public enum DataGridViewDisplaySizeMode
+    {
+        DisplayedCellsExceptHeaders, TableFormat, Normal, Auto, AutoCell, AutoNormal, AutoSizeColumns, ControlMinSize, Default,
+        Fill, FillContent, HideAll, SelectedItem, Standard
+    }
 
     /// <summary>
     /// A DataGridView over a binding source with validation rules. It shows its designer columns, or
@@ -102,18 +110,211 @@ namespace Pub.WinForm
         public string[] TitleHeads { get; set; }
         public bool ToolbarVisible { get; set; }
         public bool WarningDeleteRows { get; set; }
+
+        private readonly List<string[]> _heads = new List<string[]>();
+        private readonly Dictionary<string, string> _totalValues = new Dictionary<string, string>();
+
+        public void AddNumericValidateRule(bool v_allowEmpty, string v_column, string v_caption, byte v_decimals, decimal v_min, decimal v_max)
+        {
+            Rules.Add(ValidateRule.ForNumber(v_allowEmpty, v_column, v_caption, v_decimals, v_min, v_max));
+        }
+
+        public void AddDateTimeValidateRule(bool v_allowEmpty, string v_column, string v_caption, DateTime v_min, DateTime v_max)
+        {
+            Rules.Add(ValidateRule.ForDate(v_allowEmpty, v_column, v_caption, v_min, v_max));
+        }
+
+        /// <summary>The rows the grid lists, with its filter and sort.</summary>
+        public DataView CurrentList
+        {
+            get
+            {
+                DataView view = DataFormBindingSource.ViewOf(DataSource);
+                if (view != null) return view;
+                var table = DataSource as DataTable;
+                var set = DataSource as DataSet;
+                if (table == null && set != null && !string.IsNullOrEmpty(DataMember)) table = set.Tables[DataMember];
+                return table == null ? null : table.DefaultView;
+            }
+        }
+
+        /// <summary>The binding source of the grid; a grid bound straight to a table is bound through one from now on.</summary>
+        public BindingSource CurrentBindingSource
+        {
+            get
+            {
+                if (DataSource == null || DataSource is BindingSource) return DataSource as BindingSource;
+                var bs = new BindingSource(DataSource, DataMember);
+                DataMember = "";
+                DataSource = bs;
+                return bs;
+            }
+        }
+
+        /// <summary>The row behind a grid row, or null.</summary>
+        public DataRow GetDataRow(DataGridViewRow v_row)
+        {
+            var view = v_row == null ? null : v_row.DataBoundItem as DataRowView;
+            return view == null ? null : view.Row;
+        }
+
+        /// <summary>The row of the current grid row, or null.</summary>
+        public DataRow CurrentDataRow
+        {
+            get { return GetDataRow(CurrentRow); }
+        }
+
+        /// <summary>The rows of the selected grid rows (or of the selected cells' rows), or all rows; in grid order where asked.</summary>
+        public DataRow[] GetDataRows(bool v_selectedOnly, bool v_gridOrder)
+        {
+            IEnumerable<DataGridViewRow> rows = !v_selectedOnly ? Rows.Cast<DataGridViewRow>()
+                : SelectedRows.Count > 0 ? SelectedRows.Cast<DataGridViewRow>()
+                : SelectedCells.Cast<DataGridViewCell>().Select(c => c.OwningRow).Distinct();
+            if (v_gridOrder) rows = rows.OrderBy(r => r.Index);
+            return rows.Where(r => !r.IsNewRow).Select(GetDataRow).Where(r => r != null).ToArray();
+        }
+
+        /// <summary>Whether the grid lists any row (a pending new row aside).</summary>
+        public bool HasData
+        {
+            get { DataView view = CurrentList; return view != null && view.Cast<DataRowView>().Any(r => !r.IsNew); }
+        }
+
+        /// <summary>Commits the cell being edited and the current row into the table.</summary>
+        public void EndCurrentEdit()
+        {
+            EndEdit();
+            CancelBlankNewRow();
+            if (DataSource != null && BindingContext != null) BindingContext[DataSource, DataMember].EndCurrentEdit();
+        }
+
+        /// <summary>Pushes the grid's edits into its table.</summary>
+        public void Save()
+        {
+            EndCurrentEdit();
+        }
+
+        /// <summary>Unbinds the grid from its rows.</summary>
+        public void ClearDataSource()
+        {
+            DataSource = null;
+        }
+
+        /// <summary>The header levels above the column headers; equal neighbours form one merged caption.</summary>
+        public IList<string[]> Heads { get { return _heads; } }
+
+        public void AppendNewHead(string[] v_captions)
+        {
+            _heads.Add(v_captions);
+        }
+
+        public void AppendNewHeadWithString(string v_captions)
+        {
+            _heads.Add(v_captions.Split(','));
+        }
+
+        public void ClearHeads()
+        {
+            _heads.Clear();
+        }
+
+        public bool TotalPanelVisible { get; private set; }
+
+        /// <summary>Shows or hides the totals row; the columns given are those it sums (display only).</summary>
+        public void SetTotalPanelVisable(bool v_visible, bool v_flag1, bool v_flag2, params string[] v_columns)
+        {
+            TotalPanelVisible = v_visible;
+        }
+
+        /// <summary>Sets the text the totals row shows under a column in place of its sum.</summary>
+        public void SetTotalPanelValue(string v_column, string v_text)
+        {
+            _totalValues[v_column] = v_text;
+        }
+
+        /// <summary>Exports the listed rows; Excel is a device: the rows are written as text under the temp folder.</summary>
+        public void fnExecuteExportExcel()
+        {
+            DataView view = CurrentList;
+            var tables = new Dictionary<string, DataTable>();
+            if (view != null) tables.Add(Name, view.ToTable());
+            ExcelHelper.LastFile = PrinterEx.ReportPath.Write(null, "导出", Name, new Dictionary<string, string>(), tables);
+        }
+
+        /// <summary>
+        /// The grid's columns (captions, hidden ones) and the given rows, as the table written as XML
+        /// with its schema.
+        /// </summary>
+        public byte[] ExportState(DataRow[] v_rows)
+        {
+            DataTable source = CurrentDataTable;
+            DataTable table = source == null ? new DataTable(Name) : source.Clone();
+            if (string.IsNullOrEmpty(table.TableName)) table.TableName = "State";
+            foreach (DataGridViewColumn c in Columns)
+            {
+                DataColumn col = string.IsNullOrEmpty(c.DataPropertyName) ? null : table.Columns[c.DataPropertyName];
+                if (col == null) continue;
+                col.Caption = c.HeaderText;
+                col.ExtendedProperties["Visible"] = c.Visible.ToString();
+            }
+            foreach (DataRow r in v_rows ?? new DataRow[0]) table.ImportRow(r);
+            var set = new DataSet("State");
+            set.Tables.Add(table);
+            using (var stream = new System.IO.MemoryStream())
+            {
+                set.WriteXml(stream, XmlWriteMode.WriteSchema);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>Rebuilds the grid's columns and rows from a state ExportState wrote.</summary>
+        public void ImportState(byte[] v_state)
+        {
+            if (v_state == null) return;
+            var set = new DataSet();
+            using (var stream = new System.IO.MemoryStream(v_state)) set.ReadXml(stream, XmlReadMode.ReadSchema);
+            DataTable table = set.Tables[0];
+            DataSource = null;
+            Columns.Clear();
+            AutoGenerateColumns = false;
+            foreach (DataColumn c in table.Columns)
+            {
+                object visible = c.ExtendedProperties["Visible"];
+                Columns.Add(new DataGridViewTextBoxColumn
+                {
+                    Name = c.ColumnName, DataPropertyName = c.ColumnName, HeaderText = c.Caption,
+                    Visible = visible == null || visible.ToString() != "False"
+                });
+            }
+            DataSource = table;
+        }
     }
 
     /// <summary>A rule checked on the added and changed rows before a save.</summary>
     internal class ValidateRule
     {
+        private enum Kind { Text, Number, Date }
+        private Kind _kind;
         private string _column, _caption;
         private bool _allowEmpty;
         private int _minLength, _maxLength;
+        private int _decimals;
+        private decimal _min, _max;
+        private DateTime _minDate, _maxDate;
 
         public static ValidateRule ForString(bool v_allowEmpty, string v_column, string v_caption, int v_minLength, int v_maxLength)
         {
             return new ValidateRule { _allowEmpty = v_allowEmpty, _column = v_column, _caption = v_caption, _minLength = v_minLength, _maxLength = v_maxLength };
+        }
+
+        public static ValidateRule ForNumber(bool v_allowEmpty, string v_column, string v_caption, int v_decimals, decimal v_min, decimal v_max)
+        {
+            return new ValidateRule { _kind = Kind.Number, _allowEmpty = v_allowEmpty, _column = v_column, _caption = v_caption, _decimals = v_decimals, _min = v_min, _max = v_max };
+        }
+
+        public static ValidateRule ForDate(bool v_allowEmpty, string v_column, string v_caption, DateTime v_min, DateTime v_max)
+        {
+            return new ValidateRule { _kind = Kind.Date, _allowEmpty = v_allowEmpty, _column = v_column, _caption = v_caption, _minDate = v_min, _maxDate = v_max };
         }
 
         /// <summary>The message for the first row that breaks the rule, or null.</summary>
@@ -124,14 +325,38 @@ namespace Pub.WinForm
             {
                 if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
                 string value = row[_column] == System.DBNull.Value ? "" : row[_column].ToString();
-                if (value.Trim().Length == 0)
+                if (value.Trim().Length == 0 || (_kind == Kind.Date && row[_column] is DateTime && (DateTime)row[_column] == DateTimeEx.NullDateTime))
                 {
                     if (!_allowEmpty) return _caption + "不能为空！";
                     continue;
                 }
-                if (value.Length < _minLength || value.Length > _maxLength)
-                    return _caption + "的长度应在" + _minLength + "到" + _maxLength + "之间！";
+                string error = _kind == Kind.Number ? CheckNumber(row[_column]) : _kind == Kind.Date ? CheckDate(row[_column]) : CheckText(value);
+                if (error != null) return error;
             }
+            return null;
+        }
+
+        private string CheckText(string v_value)
+        {
+            if (v_value.Length < _minLength || v_value.Length > _maxLength)
+                return _caption + "的长度应在" + _minLength + "到" + _maxLength + "之间！";
+            return null;
+        }
+
+        private string CheckNumber(object v_value)
+        {
+            if (!ConvertEx.IsNumericValue(v_value)) return _caption + "必须是数字！";
+            decimal d = ConvertEx.ToDecimal(v_value);
+            if (d < _min || d > _max) return _caption + "应在" + _min + "到" + _max + "之间！";
+            if (_decimals >= 0 && decimal.Round(d, _decimals) != d) return _caption + "最多保留" + _decimals + "位小数！";
+            return null;
+        }
+
+        private string CheckDate(object v_value)
+        {
+            DateTime d = ConvertEx.ToDateTime(v_value);
+            if (d == DateTimeEx.NullDateTime && !(v_value is DateTime)) return _caption + "必须是日期！";
+            if (d < _minDate || d > _maxDate) return _caption + "应在" + _minDate.ToString("yyyy-MM-dd") + "到" + _maxDate.ToString("yyyy-MM-dd") + "之间！";
             return null;
         }
     }

@@ -1,4 +1,5 @@
 // Stand-in for the outside Pub framework: the toolbar of a data form.
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Pub.WinForm
@@ -6,12 +7,23 @@ namespace Pub.WinForm
     /// <summary>
     /// The standard buttons of a data form (tool查询, tool添加, …); a click carries out the form's action.
     /// With AutoSetItemVisible an action button shows where the form handles its event, else the Show…
-    /// flags decide.
+    /// flags decide. The buttons 保存, 删除, 关闭, 保存并新增, 打印, 打印预览 and 导出 first raise the
+    /// toolbar's own …Click event: a form that subscribes to it handles the click itself (unless its
+    /// handler sets Handled to false), otherwise the form's action follows.
     /// </summary>
     public class DataToolSctrip : ToolStrip
     {
         private static readonly string[] _actions = { "查询", "添加", "修改", "删除", "查看", "保存", "取消", "关闭" };
+        private static readonly string[] _reportActions = { "保存并新增", "打印预览", "打印", "导出" };
         private DataForm _form;
+
+        public event HandledEventHandler 保存Click;
+        public event HandledEventHandler 删除Click;
+        public event HandledEventHandler 关闭Click;
+        public event HandledEventHandler 保存并新增Click;
+        public event HandledEventHandler 打印Click;
+        public event HandledEventHandler 打印预览Click;
+        public event HandledEventHandler 导出Click;
 
         public DataToolSctrip()
         {
@@ -19,7 +31,14 @@ namespace Pub.WinForm
             {
                 string name = action;
                 var item = new ToolStripButton(action) { Name = "tool" + action };
-                item.Click += (s, e) => { if (_form != null) _form.RunAction(name); };
+                item.Click += (s, e) => Perform(name);
+                Items.Add(item);
+            }
+            foreach (string action in _reportActions)
+            {
+                string name = action;
+                var item = new ToolStripButton(action) { Name = "tool" + action };
+                item.Click += (s, e) => Perform(name);
                 Items.Add(item);
             }
             AddNavigator("tool首记录", "|<", bs => bs.MoveFirst());
@@ -29,10 +48,34 @@ namespace Pub.WinForm
             AddNavigator("tool末记录", ">|", bs => bs.MoveLast());
         }
 
+        private HandledEventHandler ClickEvent(string v_action)
+        {
+            switch (v_action)
+            {
+                case "保存": return 保存Click;
+                case "删除": return 删除Click;
+                case "关闭": return 关闭Click;
+                case "保存并新增": return 保存并新增Click;
+                case "打印": return 打印Click;
+                case "打印预览": return 打印预览Click;
+                case "导出": return 导出Click;
+                default: return null;
+            }
+        }
+
+        /// <summary>Raises the button's Click event; unless a handler took the click, the form's action follows.</summary>
+        private void Perform(string v_action)
+        {
+            HandledEventHandler handler = ClickEvent(v_action);
+            var e = new HandledEventArgs(handler != null);
+            if (handler != null) handler(this, e);
+            if (!e.Handled && _form != null) _form.RunAction(v_action);
+        }
+
         private void AddNavigator(string v_name, string v_text, System.Action<BindingSource> v_move)
         {
             var item = new ToolStripButton(v_text) { Name = v_name };
-            item.Click += (s, e) => { BindingSource bs = Source; if (bs != null) v_move(bs); };
+            item.Click += (s, e) => { BindingSource bs = Source; if (bs != null) { v_move(bs); ShowRecordPositionInfo(); } };
             Items.Add(item);
         }
 
@@ -49,6 +92,14 @@ namespace Pub.WinForm
 
         public ToolStripItem tool保存 { get { return Items["tool保存"]; } }
         public ToolStripItem tool删除 { get { return Items["tool删除"]; } }
+        public ToolStripItem tool关闭 { get { return Items["tool关闭"]; } }
+
+        /// <summary>Shows the position of the navigated binding source, as "position/count".</summary>
+        public void ShowRecordPositionInfo()
+        {
+            BindingSource bs = Source;
+            Items["tool当前记录行"].Text = bs == null ? "" : (bs.Position + 1) + "/" + bs.Count;
+        }
 
         public bool AutoSetItemVisible { get; set; }
         public bool CanRaise { get; set; }
@@ -77,12 +128,20 @@ namespace Pub.WinForm
             bool[] flags = { ShowQueryButton, ShowAddNewButton, ShowEditButton, ShowDeleteButton, ShowViewButton, ShowSaveButton, ShowCancelEditButton, ShowCloseButton };
             for (int i = 0; i < _actions.Length; i++)
             {
-                bool handled = i < 6 && AutoSetItemVisible ? _form.HasHandler(_actions[i]) : flags[i];
+                bool handled = i < 6 && AutoSetItemVisible && _form != null ? _form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null : flags[i];
                 Items["tool" + _actions[i]].Visible = handled;
+            }
+            bool[] reportFlags = { ShowSaveAddNewButton, ShowPrintPreviewButton, ShowPrintButton, ShowExportButton };
+            for (int i = 0; i < _reportActions.Length; i++)
+            {
+                string action = _reportActions[i];
+                bool handled = AutoSetItemVisible && _form != null
+                    && (ClickEvent(action) != null || (action.StartsWith("打印") && _form.HasHandler(action)));
+                Items["tool" + action].Visible = reportFlags[i] || handled;
             }
             foreach (string name in new[] { "tool首记录", "tool前记录", "tool当前记录行", "tool下记录", "tool末记录" })
                 Items[name].Visible = ShowNavigatorButton;
-            if (v_mode.IsView())
+            if (_form != null && v_mode.IsView())
             {
                 tool保存.Enabled = false;
                 tool删除.Enabled = false;

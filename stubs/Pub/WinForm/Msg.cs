@@ -32,5 +32,27 @@ namespace Pub.WinForm
         {
             return Show(v_text, "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
+
+        public static DialogResult Question(string v_text, string v_caption)
+        {
+            return Show(v_text, v_caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        }
+
+        public static DialogResult YesNoCancel(string v_text)
+        {
+            return Show(v_text, "询问", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+        }
+    }
+
+    public enum ProgressType { None, Marquee, BlockWait, Custom, Load, Matrix, Process, Save, 对话框_退出按钮, 显示进度 }
+
+    /// <summary>The wait window of long work. A display only: here nothing is shown.</summary>
+    public static class Progress
+    {
+        public static void ShowProgress() { }
+        public static void ShowProgress(ProgressType v_type) { }
+        public static void ShowProgress(ProgressType v_type, string v_text) { }
+        public static void ShowProgress(ProgressType v_type, int v_value, int v_minimum, int v_maximum, string v_text) { }
+        public static void ClosePorgress() { }
     }
 }

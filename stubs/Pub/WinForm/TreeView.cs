@@ -1,0 +1,173 @@
+// Stand-in for the outside Pub framework: the code tree over a DataTable.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Pub.WinForm
+{
+    public enum TreeViewAutoCodeRule { SortCode, 固定间隔 }
+
+    public class TreeviewXBeforeNewNodeEventArgs : EventArgs
+    {
+        public TreeviewXBeforeNewNodeEventArgs(DataRow v_newRow) { NewRow = v_newRow; }
+        public bool Cancel { get; set; }
+        public DataRow NewRow { get; private set; }
+    }
+
+    public class TreeViewX : TreeView
+    {
+        public delegate void TreeviewXBeforeNewNodeEventHandler(object sender, TreeviewXBeforeNewNodeEventArgs e);
+    }
+
+    /// <summary>
+    /// A tree of the rows of a table: each row is a node under the row its parent column names, texted
+    /// by its description column and ordered by its sort column; a node's Tag is the row's key.
+    /// </summary>
+    public class DataTreeView : TreeViewX
+    {
+        private DataTable _table;
+
+        public event TreeviewXBeforeNewNodeEventHandler BeforeNewNode;
+
+        public DataTable DataSource
+        {
+            get { return _table; }
+            set { _table = value; RefreshNode(); }
+        }
+
+        public string PrimaryKeyColumnName { get; set; }
+        public string ParentGadeColumnName { get; set; }
+        public string GradeColumnName { get; set; }
+        public string DescriptionColumnName { get; set; }
+        public string SortColumnName { get; set; }
+        public string TerminalColumnName { get; set; }
+        public string RootCode { get; set; }
+        public TreeViewAutoCodeRule AutoCodeRule { get; set; }
+        public bool AllowNodeDrag { get; set; }
+        public bool AutoCheckTree { get; set; }
+        public bool LargeDataMode { get; set; }
+        public int[] 不同级别间编码字符间隔数 { get; set; }
+        public int 根节点级别 { get; set; }
+        public int 级别间编码字符间隔数 { get; set; }
+
+        /// <summary>The row of the selected node; setting it selects that row's node.</summary>
+        public DataRow SelectRow
+        {
+            get { return SelectedNode == null || SelectedNode.Tag == null ? null : FindDataRow(SelectedNode.Tag.ToString()); }
+            set
+            {
+                TreeNode node = value == null ? null : FindNode(Nodes, Convert.ToString(value[PrimaryKeyColumnName]));
+                if (node != null) SelectedNode = node;
+            }
+        }
+
+        private IEnumerable<DataRow> LiveRows
+        {
+            get { return _table == null ? Enumerable.Empty<DataRow>() : _table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r.RowState != DataRowState.Detached); }
+        }
+
+        /// <summary>The row whose key is the given text, or null.</summary>
+        public DataRow FindDataRow(string v_key)
+        {
+            return LiveRows.FirstOrDefault(r => Convert.ToString(r[PrimaryKeyColumnName]) == v_key);
+        }
+
+        private static TreeNode FindNode(TreeNodeCollection v_nodes, string v_key)
+        {
+            foreach (TreeNode n in v_nodes)
+            {
+                if (Convert.ToString(n.Tag) == v_key) return n;
+                TreeNode found = FindNode(n.Nodes, v_key);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        private TreeNode NewNode(DataRow v_row)
+        {
+            return new TreeNode(Convert.ToString(v_row[DescriptionColumnName])) { Tag = Convert.ToString(v_row[PrimaryKeyColumnName]), Name = Convert.ToString(v_row[PrimaryKeyColumnName]) };
+        }
+
+        /// <summary>Rebuilds the nodes from the table, without querying the database; the selection is kept.</summary>
+        public void RefreshNode()
+        {
+            string selected = SelectedNode == null ? null : Convert.ToString(SelectedNode.Tag);
+            BeginUpdate();
+            Nodes.Clear();
+            if (_table != null && !string.IsNullOrEmpty(PrimaryKeyColumnName))
+            {
+                List<DataRow> rows = LiveRows.ToList();
+                if (!string.IsNullOrEmpty(SortColumnName) && _table.Columns.Contains(SortColumnName))
+                    rows = rows.OrderBy(r => ConvertEx.ToDecimal(r[SortColumnName])).ThenBy(r => Convert.ToString(r[PrimaryKeyColumnName])).ToList();
+                var keys = new HashSet<string>(rows.Select(r => Convert.ToString(r[PrimaryKeyColumnName])));
+                var nodes = rows.ToDictionary(r => Convert.ToString(r[PrimaryKeyColumnName]), NewNode);
+                foreach (DataRow r in rows)
+                {
+                    string parent = Convert.ToString(r[ParentGadeColumnName]);
+                    TreeNode node = nodes[Convert.ToString(r[PrimaryKeyColumnName])];
+                    if (keys.Contains(parent) && parent != Convert.ToString(node.Tag)) nodes[parent].Nodes.Add(node);
+                    else Nodes.Add(node);
+                }
+            }
+            EndUpdate();
+            if (selected != null) SelectedNode = FindNode(Nodes, selected);
+        }
+
+        /// <summary>Removes the row's node (the row itself is left to the caller).</summary>
+        public void RemoveTreeNode(DataRow v_row)
+        {
+            TreeNode node = FindNode(Nodes, Convert.ToString(v_row[PrimaryKeyColumnName]));
+            if (node != null) node.Remove();
+        }
+
+        /// <summary>Adds a row beside the selected node (at the top level where none is selected).</summary>
+        public void AddSameGradeNode()
+        {
+            DataRow selected = SelectRow;
+            AddNode(selected == null ? null : Convert.ToString(selected[ParentGadeColumnName]),
+                selected == null ? 根节点级别 : ConvertEx.ToInt32(selected[GradeColumnName]));
+        }
+
+        /// <summary>Adds a row under the selected node.</summary>
+        public void AddChildGradeNode()
+        {
+            DataRow selected = SelectRow;
+            if (selected == null) { AddSameGradeNode(); return; }
+            AddNode(Convert.ToString(selected[PrimaryKeyColumnName]), ConvertEx.ToInt32(selected[GradeColumnName]) + 1);
+        }
+
+        /// <summary>
+        /// Makes the new row: its code is the parent's code followed by the next number among its
+        /// siblings, 级别间编码字符间隔数 digits wide. BeforeNewNode may fill it or cancel it.
+        /// </summary>
+        private void AddNode(string v_parent, int v_grade)
+        {
+            if (_table == null) return;
+            string parent = string.IsNullOrEmpty(v_parent) ? (RootCode ?? "") : v_parent;
+            int width = 级别间编码字符间隔数 > 0 ? 级别间编码字符间隔数 : 2;
+            int next = LiveRows.Where(r => Convert.ToString(r[ParentGadeColumnName]) == parent)
+                .Select(r => Convert.ToString(r[PrimaryKeyColumnName]))
+                .Where(k => k.StartsWith(parent) && k.Length == parent.Length + width)
+                .Select(k => ConvertEx.ToInt32(k.Substring(parent.Length))).DefaultIfEmpty(0).Max() + 1;
+            DataRow row = _table.NewRow();
+            row[PrimaryKeyColumnName] = parent + next.ToString().PadLeft(width, '0');
+            row[ParentGadeColumnName] = parent;
+            if (!string.IsNullOrEmpty(GradeColumnName)) row[GradeColumnName] = v_grade;
+            if (!string.IsNullOrEmpty(DescriptionColumnName)) row[DescriptionColumnName] = "新节点";
+            if (!string.IsNullOrEmpty(SortColumnName) && _table.Columns.Contains(SortColumnName)) row[SortColumnName] = next;
+            if (!string.IsNullOrEmpty(TerminalColumnName) && _table.Columns.Contains(TerminalColumnName)) row[TerminalColumnName] = 1;
+            var e = new TreeviewXBeforeNewNodeEventArgs(row);
+            if (BeforeNewNode != null) BeforeNewNode(this, e);
+            if (e.Cancel) return;
+            _table.Rows.Add(row);
+            DataRow parentRow = FindDataRow(parent);
+            if (parentRow != null && !string.IsNullOrEmpty(TerminalColumnName) && _table.Columns.Contains(TerminalColumnName)) parentRow[TerminalColumnName] = 0;
+            TreeNode parentNode = FindNode(Nodes, parent);
+            TreeNode node = NewNode(row);
+            (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
+            SelectedNode = node;
+        }
+    }
+}
