@@ -217,6 +217,13 @@ namespace Pub.WinForm
             Controls.Add(_caption);
         }
 
+        /// <summary>Keeps the caption docked above the controls added later.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control != _caption) _caption.SendToBack();
+        }
+
         public string Caption
         {
             get { return _caption.Text; }
