@@ -87,3 +87,84 @@ create table if not exists YG成本类别 (
     名称 varchar(100),
     类别 varchar(50)
 );
+
+-- ZHGL/ChanLiang (采掘产量计划, 采掘产量汇报, 成本汇总): the mining output plans and reports, the work faces'
+-- quota rows and the quota catalogue.
+create table if not exists YG采掘产量计划 (
+    ID uuid primary key,
+    序号 numeric(18,4),
+    单位编码 varchar(20),
+    单位名称 varchar(100),
+    部门编码 varchar(20),
+    部门名称 varchar(100),
+    计划产量 numeric(18,4),
+    审批产量 numeric(18,4),
+    计划编号 varchar(50),
+    计划种类 varchar(50),
+    计划类别 varchar(20),
+    计划描述 varchar(500),
+    计划年 integer,
+    计划月 integer,
+    计划日期 timestamp,
+    采掘工作面ID uuid,
+    采掘工作面名称 varchar(100),
+    操作员 varchar(50),
+    是否已上报 boolean default false,
+    是否已审批 boolean default false,
+    审批流水ID uuid,
+    审批状态ID uuid,
+    审批状态名称 varchar(100),
+    审批流程名称 varchar(100),
+    是否审批开始 boolean default false,
+    是否审批结束 boolean default false,
+    审批操作员 varchar(50),
+    审批操作员姓名 varchar(50),
+    审批操作时间 timestamp,
+    审批内部标志 varchar(100),
+    审批退回标志 boolean default false,
+    审批批注 varchar(500)
+);
+create table if not exists YG采掘产量汇报 (
+    ID uuid primary key,
+    序号 numeric(18,4),
+    单位编码 varchar(20),
+    单位名称 varchar(100),
+    部门编码 varchar(20),
+    部门名称 varchar(100),
+    产量 numeric(18,4),
+    种类 varchar(50),
+    类别 varchar(20),
+    描述 varchar(500),
+    年 integer,
+    月 integer,
+    日期 timestamp,
+    采掘工作面ID uuid,
+    采掘工作面名称 varchar(100),
+    是否已上报 boolean default false,
+    是否已审批 boolean default false,
+    审批流水ID uuid,
+    审批状态ID uuid,
+    审批状态名称 varchar(100),
+    审批流程名称 varchar(100),
+    是否审批开始 boolean default false,
+    是否审批结束 boolean default false,
+    审批操作员 varchar(50),
+    审批操作员姓名 varchar(50),
+    审批操作时间 timestamp,
+    审批内部标志 varchar(100),
+    审批退回标志 boolean default false,
+    审批批注 varchar(500)
+);
+-- A work face's quota rows per department; 状态 holds a saved quota-detail grid (DataTableEditor.ExportState).
+create table if not exists YG采掘工作面定额 (
+    ID uuid primary key,
+    工作面ID uuid not null,
+    部门编码 varchar(20),
+    类别 varchar(50),
+    序号 numeric(18,4),
+    状态 bytea
+);
+create table if not exists DE定额目录 (
+    定额ID varchar(50) primary key,
+    名称 varchar(100)
+);
