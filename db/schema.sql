@@ -87,3 +87,61 @@ create table if not exists YG成本类别 (
     名称 varchar(100),
     类别 varchar(50)
 );
+
+-- ZHGL/ShengChanChengBen: the daily production costs, the daily cost plans, the daily wage records
+-- and the operations assessment day report.
+create table if not exists YG成本明细 (
+    日期 date not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    成本大类 varchar(50),
+    成本类别 varchar(50) not null,
+    成本类别编码 varchar(50) generated always as (成本类别) stored,
+    成本类别名称 varchar(100),
+    成本金额 numeric(18,2),
+    备注 varchar(200),
+    操作员 varchar(50),
+    计算机 varchar(100),
+    时间 timestamp,
+    primary key (日期, 部门编码, 成本类别)
+);
+create table if not exists YG成本计划 (
+    日期 date not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    成本类别编码 varchar(50) not null,
+    成本类别名称 varchar(100),
+    计划金额 numeric(18,2),
+    primary key (日期, 部门编码, 成本类别编码)
+);
+create table if not exists YG职工日工资 (
+    日期 date not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    班组 varchar(100),
+    职工编码 varchar(20) not null,
+    职工姓名 varchar(50),
+    工资类别 varchar(50) not null,
+    岗位工资 numeric(18,2),
+    绩效工资 numeric(18,2),
+    primary key (日期, 职工编码, 工资类别)
+);
+create sequence if not exists YG生产经营考核日报表_ID;
+create table if not exists YG生产经营考核日报表 (
+    ID numeric(18,0) primary key default nextval('YG生产经营考核日报表_ID'),
+    序号 integer,
+    日期 date,
+    部门编码 varchar(20),
+    部门名称 varchar(100),
+    大类编码 varchar(50),
+    大类名称 varchar(50),
+    成本类别编码 varchar(50),
+    成本类别名称 varchar(100),
+    日计划成本 numeric(18,2),
+    日实际成本 numeric(18,2),
+    日差异 numeric(18,2),
+    月计划成本 numeric(18,2),
+    月实际成本 numeric(18,2),
+    月累计差异 numeric(18,2),
+    完成情况分析 varchar(20)
+);
