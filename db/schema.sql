@@ -87,3 +87,63 @@ create table if not exists YG成本类别 (
     名称 varchar(100),
     类别 varchar(50)
 );
+
+-- ZHGL/XiaoShou and ZHGL/PanCun: the coal types, the sales plans, the actual coal sales and the monthly stock take.
+-- The coal type is 煤种编码/煤种名称 (YG销售计划 keeps it as 科目编码/科目名称, YG库存盘存 as 煤种/煤种名称).
+create table if not exists YG煤种 (
+    煤种编码 varchar(50) primary key,
+    煤种名称 varchar(100) not null,
+    单位 varchar(20),
+    末级 integer not null default 1
+);
+-- 计划类别 '20' is a month's plan (年, 月), '30' a day's plan (年, 月, 日).
+create table if not exists YG销售计划 (
+    ID integer primary key,
+    计划类别 varchar(20) not null,
+    计划类别名称 varchar(50),
+    年 integer not null,
+    月 integer,
+    日 integer,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    科目编码 varchar(50) not null,
+    科目名称 varchar(100),
+    计划数量 numeric(18,4),
+    计划价格 numeric(18,4),
+    计划金额 numeric(18,2),
+    末级 integer,
+    备注 varchar(200)
+);
+-- The actual coal sales, one row per day, department and coal type; kept by the sales system.
+create table if not exists YG煤炭销售 (
+    ID serial primary key,
+    日期 date not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    煤种编码 varchar(50) not null,
+    煤种名称 varchar(100),
+    销售数量 numeric(18,4) not null default 0,
+    销售金额 numeric(18,2) not null default 0,
+    备注 varchar(200)
+);
+create table if not exists YG库存盘存 (
+    ID integer primary key,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    年 integer not null,
+    月 integer not null,
+    煤种 varchar(50) not null,
+    煤种名称 varchar(100),
+    单位 varchar(20),
+    月初库存量 numeric(18,4),
+    本月生产量 numeric(18,4),
+    本月自用煤销量 numeric(18,4),
+    本月外销煤销量 numeric(18,4),
+    本月电厂煤销量 numeric(18,4),
+    本月销量小计 numeric(18,4),
+    月末库存量 numeric(18,4),
+    盘点库存量 numeric(18,4),
+    盘点差异 numeric(18,4),
+    备注 varchar(200),
+    unique (年, 月, 部门编码, 煤种)
+);
