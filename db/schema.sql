@@ -87,3 +87,23 @@ create table if not exists YG成本类别 (
     名称 varchar(100),
     类别 varchar(50)
 );
+
+-- ZHGL/YingXiangShiJian: the daily lost-time records.
+create table if not exists YG影响时间 (
+    ID integer primary key,
+    日期 timestamp,
+    班次 varchar(20),
+    影响部门 varchar(20),
+    影响部门名称 varchar(100),
+    被影响部门 varchar(20),
+    被影响部门名称 varchar(100),
+    影响时间 numeric(18,4),
+    影响产量 numeric(18,4),
+    影响质量 varchar(200),
+    其他影响 varchar(200),
+    影响原因分析 varchar(500),
+    备注 varchar(200),
+    操作员 varchar(50),
+    计算机 varchar(100),
+    时间 varchar(20)
+);
