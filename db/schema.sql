@@ -87,3 +87,142 @@ create table if not exists YG成本类别 (
     名称 varchar(100),
     类别 varchar(50)
 );
+
+-- ZHGL/HuiZhongFenXi: the group's summary reports. On the main server they hold one row per branch unit
+-- (单位名称 = the unit's server name) and the total rows; each branch database has the same tables.
+create table if not exists YG汇总单位 (
+    单位名称 varchar(100) primary key,
+    单位编码 varchar(20),
+    类别 varchar(50)
+);
+create table if not exists YG日报_经营日报 (
+    ID serial primary key,
+    日期 date not null,
+    单位编码 varchar(20),
+    单位名称 varchar(100),
+    当日_日计划 numeric(18,4),
+    当日_当日 numeric(18,4),
+    当日_欠超 numeric(18,4),
+    月度_月度计划 numeric(18,4),
+    月度_月度累计 numeric(18,4),
+    月度_完成计划率 numeric(18,4),
+    年度_年度计划 numeric(18,4),
+    年度_全年累计 numeric(18,4),
+    年度_完成计划率 numeric(18,4)
+);
+create table if not exists YG日报_产销存 (
+    ID serial primary key,
+    日期 date not null,
+    序号 integer,
+    单位编码 varchar(20),
+    单位名称 varchar(100),
+    煤碳产量_月计划 numeric(18,4),
+    煤碳产量_日计划 numeric(18,4),
+    煤碳产量_当日 numeric(18,4),
+    煤碳产量_月累 numeric(18,4),
+    总进尺_月计划 numeric(18,4),
+    总进尺_当日 numeric(18,4),
+    总进尺_月累 numeric(18,4),
+    开拓进尺_月计划 numeric(18,4),
+    开拓进尺_当日 numeric(18,4),
+    开拓进尺_月累 numeric(18,4),
+    销售当日 numeric(18,4),
+    销售月累 numeric(18,4),
+    调整量 numeric(18,4),
+    库存量 numeric(18,4),
+    备注 varchar(200)
+);
+create table if not exists YG日报_生产日报 (
+    ID serial primary key,
+    日期 date not null,
+    序号 integer,
+    单位名称 varchar(100),
+    当日_日计划 numeric(18,4),
+    当日_当日 numeric(18,4),
+    当日_欠超 numeric(18,4),
+    月度_月度计划 numeric(18,4),
+    月度_月度累计 numeric(18,4),
+    月度_完成计划 numeric(18,4),
+    年度_年度计划 numeric(18,4),
+    年度_全年累计 numeric(18,4),
+    年度_完成计划 numeric(18,4),
+    备注 varchar(200)
+);
+create table if not exists YG月报_月度指标考核 (
+    ID serial primary key,
+    序号 integer,
+    单位编码 varchar(20),
+    单位名称 varchar(100),
+    年 integer not null,
+    月 integer not null,
+    项目 varchar(50),
+    单位 varchar(20),
+    本月情况_计划数 numeric(18,4),
+    本月情况_报表数 numeric(18,4),
+    本月情况_调整数 numeric(18,4),
+    本月情况_考核数 numeric(18,4),
+    本月情况_增减 varchar(50),
+    累计情况_计划数 numeric(18,4),
+    累计情况_报表数 numeric(18,4),
+    累计情况_调整数 numeric(18,4),
+    累计情况_考核数 numeric(18,4),
+    累计情况_增减 varchar(50)
+);
+create table if not exists YG日报_安全汇总 (
+    ID serial primary key,
+    日期 date not null,
+    序号 integer,
+    单位编码 varchar(20),
+    单位名称 varchar(100),
+    当日发生隐患总数 integer,
+    当日整改隐患总数 integer,
+    累计隐患总数 integer,
+    累计已整改隐患数 integer,
+    累计未整改隐患数 integer,
+    预警到期未整改数 integer
+);
+create table if not exists YG月报_月度生产经营计划 (
+    ID serial primary key,
+    年 integer not null,
+    月 integer not null,
+    序号 integer,
+    类别 varchar(50),
+    单位编码 varchar(20),
+    单位名称 varchar(100),
+    煤炭产量_本月 numeric(18,4),
+    煤炭产量_累计 numeric(18,4),
+    开拓进尺_本月 numeric(18,4),
+    开拓进尺_累计 numeric(18,4),
+    商品煤块煤率_本月 numeric(18,4),
+    商品煤块煤率_累计 numeric(18,4),
+    营业收入_本月 numeric(18,4),
+    营业收入_累计 numeric(18,4),
+    利润_本月 numeric(18,4),
+    利润_累计 numeric(18,4),
+    原煤制造成本_本月 numeric(18,4),
+    原煤制造成本_累计 numeric(18,4),
+    材料费_本月 numeric(18,4),
+    材料费_累计 numeric(18,4),
+    四项费用_本月 numeric(18,4),
+    四项费用_累计 numeric(18,4),
+    备注 varchar(200)
+);
+-- Figures that no screen of this program enters, kept on each branch by other parts of the larger system:
+-- the hidden dangers found and their rectification, and each month's revenue and profit, planned and actual.
+create table if not exists YG安全隐患 (
+    ID serial primary key,
+    隐患类别 varchar(50) not null,
+    隐患内容 varchar(500),
+    发现日期 date not null,
+    整改期限 date,
+    整改日期 date
+);
+create table if not exists YG经营收入利润 (
+    年 integer not null,
+    月 integer not null,
+    计划营业收入 numeric(18,4),
+    营业收入 numeric(18,4),
+    计划利润 numeric(18,4),
+    利润 numeric(18,4),
+    primary key (年, 月)
+);
