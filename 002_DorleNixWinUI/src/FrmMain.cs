@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using DorleNix.WinUI.ZHGL.ChanLiang;
 using DorleNix.WinUI.ZHGL.JiChu;
 
 namespace DorleNix.WinUI
@@ -22,7 +23,12 @@ namespace DorleNix.WinUI
             ToolStripMenuItem jiChu = AddMenu("基础资料");
             AddItem(jiChu, "工作面列表", () => new Frm工作面列表());
             AddItem(jiChu, "生产成本类别", () => new Frm生产成本类别());
-            AddMenu("产量");
+            ToolStripMenuItem chanLiang = AddMenu("产量");
+            AddItem(chanLiang, "日实际产量", () => new Frm日实际产量());
+            AddItem(chanLiang, "日计划产量", () => new Frm日计划产量());
+            AddItem(chanLiang, "月计划产量", () => new Frm月计划产量());
+            AddItem(chanLiang, "年计划产量", () => new Frm年计划产量());
+            AddItem(chanLiang, "产量日报表", () => new Frm产量日报表());
             AddMenu("生产成本");
             AddMenu("销售");
             AddMenu("盘存");
