@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using Pub;
 using Pub.WinForm;
-using Pub.ReportPath;
 using DorleNix.DataAccess;
 using DorleNix.DataAccess.ZHGL.ShengChanChengBen;
 using DorleNix.Common.ZHGL.ShengChanChengBen;

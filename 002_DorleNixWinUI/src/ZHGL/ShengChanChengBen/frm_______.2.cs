@@ -5,10 +5,7 @@ using System.Windows.Forms;
 
 
 using Pub;
-using Pub.Bll;
-using Pub.SqlClient;
 using Pub.WinForm;
-using Pub.Var;
 
 using DorleNix.Sys;
 using DorleNix.WinUI;

@@ -9,12 +9,8 @@ using DorleNix.DataAccess.ZHGL.ShengChanChengBen;
 using DorleNix.Sys;
 using Pub;
 using Pub.DataAccess;
-using Pub.DataAccess.Help;
-using Pub.Messages;
 using Pub.PrinterEx;
-using Pub.V8Response;
 using Pub.WinForm;
-using Pub.WinForm.Bases;
 using System.Data.SqlClient;
 
 namespace DorleNix.WinUI.ZHGL.ShengChanChengBen

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Pub.WinForm;
-using System.Data.OleDb;
 using Pub;
 using Pub.DataEx;
 using System.IO;
