@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.ShengChanChengBen;
 
 namespace DorleNix.WinUI
 {
@@ -23,7 +24,12 @@ namespace DorleNix.WinUI
             AddItem(jiChu, "工作面列表", () => new Frm工作面列表());
             AddItem(jiChu, "生产成本类别", () => new Frm生产成本类别());
             AddMenu("产量");
-            AddMenu("生产成本");
+            ToolStripMenuItem chengBen = AddMenu("生产成本");
+            AddItem(chengBen, "每日生产成本", () => new Frm每日生产成本());
+            AddItem(chengBen, "生产成本日报表", () => new Frm生产成本日报表());
+            AddItem(chengBen, "日生产成本汇总", () => new frm日生产成本汇总());
+            AddItem(chengBen, "市场化工资查询", () => new frm市场化工资查询());
+            AddItem(chengBen, "生产经营考核日报表", () => new frm生产经营考核日报表());
             AddMenu("销售");
             AddMenu("盘存");
             AddMenu("汇总分析");

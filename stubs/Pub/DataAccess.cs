@@ -78,6 +78,12 @@ namespace Pub.DataAccess
             }
         }
 
+        /// <summary>There is no SQL Server connection here, so no server messages: always null.</summary>
+        public System.Data.SqlClient.SqlConnection GetSQLConnection()
+        {
+            return null;
+        }
+
         public object GetScalar(string v_sql, params object[] v_values)
         {
             return Run(v_sql, v_values, cmd => cmd.ExecuteScalar());
