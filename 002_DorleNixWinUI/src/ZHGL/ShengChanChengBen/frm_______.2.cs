@@ -11,6 +11,7 @@ using DorleNix.Sys;
 using DorleNix.WinUI;
 using DorleNix.Common;
 
+using DorleNix.Common.ZHGL.ShengChanChengBen;
 using DorleNix.DataAccess.ZHGL.ShengChanChengBen;
 
 
@@ -27,9 +28,16 @@ namespace DorleNix.WinUI.ZHGL.ShengChanChengBen
 
         private void fn查询()
         {
+            // The chosen department's cost of the chosen day, one row per cost category.
+            Data生产成本日报表 ds = new Data生产成本日报表();
             using (daYG生产成本 da = new daYG生产成本())
             {
+                da.fn查询生产成本日报表(ds, true, txt日期.DateValue, true, txt部门.ValueText);
             }
+            ds.AcceptChanges();
+            grid成本明细.AutoGenerateColumns = true;
+            dataSource.DataMember = ds.生产成本日报表.TableName;
+            dataSource.DataSource = ds;
             #region 设置表格样式
 
             // Column settings are applied only once per grid, so later queries keep any layout the
