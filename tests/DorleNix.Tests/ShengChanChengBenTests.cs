@@ -157,12 +157,14 @@ namespace DorleNix.Tests
                 var form = ui.Open<frm市场化工资查询>("市场化工资查询");
                 Ui.Find<DateTextBox>(form, "txt日期").Text = "2026-03-15";
                 Ui.Find<Button>(form, "btn查询").PerformClick();
-                var grid = Ui.Find<DataTableEditor>(form, "grid成本明细");
-                Assert.Equal(new object[] { "Z1", "Z1", "Z1", "Z2", "Z2" }, Column(grid, "职工编码"));
-                Assert.Equal(new object[] { "加班", "计件", "小计", "计件", "小计" }, Column(grid, "工资类别"));
-                Assert.Equal(new object[] { 0m, 170m, 170m, 0m, 0m }, Column(grid, "_1日"));
-                Assert.Equal(new object[] { 3m, 17m, 20m, 50m, 50m }, Column(grid, "_2日"));
-                Assert.Equal(new object[] { 3m, 187m, 190m, 50m, 50m }, Column(grid, "合计"));
+                Assert.Empty(ui.Messages);
+                // The query names the grid after its mode.
+                var grid = Ui.Find<DataTableEditor>(form, "grid工资汇总");
+                Assert.Equal(new object[] { "Z2", "Z2", "Z1", "Z1", "Z1" }, Column(grid, "职工编码"));
+                Assert.Equal(new object[] { "计件", "小计", "加班", "计件", "小计" }, Column(grid, "工资类别"));
+                Assert.Equal(new object[] { 0m, 0m, 0m, 170m, 170m }, Column(grid, "_1日"));
+                Assert.Equal(new object[] { 50m, 50m, 3m, 17m, 20m }, Column(grid, "_2日"));
+                Assert.Equal(new object[] { 50m, 50m, 3m, 187m, 190m }, Column(grid, "合计"));
                 Assert.Equal("31日", grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "_31日").HeaderText);
 
                 Ui.Find<CheckBox>(form, "check只显示小计").Checked = true;
@@ -192,6 +194,10 @@ namespace DorleNix.Tests
         public void 生产经营考核日报表_按期间重算_记住选择_预览()
         {
             Ui.Db("insert into 物流期间 values (2026, 3, '2026-02-26', '2026-03-25')");
+            // The screen recomputes today's report as it opens: today's month as its period.
+            Ui.Db("insert into 物流期间 select extract(year from current_date)::int, extract(month from current_date)::int,"
+                + " date_trunc('month', current_date)::date, (date_trunc('month', current_date) + interval '1 month - 1 day')::date"
+                + " where not exists (select 1 from 物流期间 where current_date between 开始日期 and 结束日期) on conflict do nothing");
             Cost("2026-03-10", "0101", "01", 100m);
             Cost("2026-02-27", "0101", "01", 50m);
             Cost("2026-03-05", "0101", "02", 30m);
@@ -218,6 +224,7 @@ namespace DorleNix.Tests
                 Assert.Equal(3, Ui.Rows("select * from YG生产经营考核日报表 where 日期 = '2026-03-10'").Rows.Count);
 
                 Ui.Press(form, "tool打印预览");
+                Assert.Empty(ui.Messages);
                 string report = File.ReadAllText(ExcelHelper.LastFile);
                 Assert.Contains("[表 成本对比\\材料汇总]", report);
                 Assert.Contains("超限", report);

@@ -71,10 +71,24 @@ namespace Pub.WinForm
                     row.CancelEdit();
         }
 
+        /// <summary>The columns the grid generated from its data (those it had from the designer aside).</summary>
+        private readonly HashSet<DataGridViewColumn> _generated = new HashSet<DataGridViewColumn>();
+
+        /// <summary>
+        /// A grid shows its designer columns; a grid that has none shows, once it is on screen, columns
+        /// generated from its data, again at each new data source.
+        /// </summary>
         protected override void OnDataSourceChanged(System.EventArgs e)
         {
-            if (Columns.Count > 0) AutoGenerateColumns = false;
+            if (Columns.Cast<DataGridViewColumn>().Any(c => !_generated.Contains(c))) AutoGenerateColumns = false;
+            else if (IsHandleCreated) AutoGenerateColumns = true;
             base.OnDataSourceChanged(e);
+        }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (AutoGenerateColumns && DataSource != null) _generated.Add(e.Column);
+            base.OnColumnAdded(e);
         }
 
         public bool AdvancedDelKey { get; set; }

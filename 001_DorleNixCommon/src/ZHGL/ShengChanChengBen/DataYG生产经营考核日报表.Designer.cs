@@ -480,12 +480,6 @@ namespace DorleNix.Common.ZHGL.ShengChanChengBen {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public YG生产经营考核日报表Row FindByID(decimal ID) {
-                return ((YG生产经营考核日报表Row)(this.Rows.Find(new object[] {
-                            ID})));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -556,10 +550,6 @@ namespace DorleNix.Common.ZHGL.ShengChanChengBen {
                 base.Columns.Add(this.column月累计差异);
                 this.column完成情况分析 = new global::System.Data.DataColumn("完成情况分析", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column完成情况分析);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                                this.columnID}, true));
-                this.columnID.AllowDBNull = false;
-                this.columnID.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -694,7 +684,12 @@ namespace DorleNix.Common.ZHGL.ShengChanChengBen {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ID {
                 get {
-                    return ((decimal)(this[this.tableYG生产经营考核日报表.IDColumn]));
+                    try {
+                        return ((decimal)(this[this.tableYG生产经营考核日报表.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“YG生产经营考核日报表”中列“ID”的值为 DBNull。", e);
+                    }
                 }
                 set {
                     this[this.tableYG生产经营考核日报表.IDColumn] = value;
@@ -924,6 +919,16 @@ namespace DorleNix.Common.ZHGL.ShengChanChengBen {
                 set {
                     this[this.tableYG生产经营考核日报表.完成情况分析Column] = value;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIDNull() {
+                return this.IsNull(this.tableYG生产经营考核日报表.IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIDNull() {
+                this[this.tableYG生产经营考核日报表.IDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

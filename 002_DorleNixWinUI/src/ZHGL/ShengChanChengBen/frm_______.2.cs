@@ -35,9 +35,11 @@ namespace DorleNix.WinUI.ZHGL.ShengChanChengBen
                 da.fn查询生产成本日报表(ds, true, txt日期.DateValue, true, txt部门.ValueText);
             }
             ds.AcceptChanges();
-            grid成本明细.AutoGenerateColumns = true;
+            grid成本明细.DataSource = null;
             dataSource.DataMember = ds.生产成本日报表.TableName;
             dataSource.DataSource = ds;
+            grid成本明细.AutoGenerateColumns = true;
+            grid成本明细.DataSource = dataSource;
             #region 设置表格样式
 
             // Column settings are applied only once per grid, so later queries keep any layout the
