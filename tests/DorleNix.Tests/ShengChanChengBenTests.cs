@@ -114,10 +114,15 @@ namespace DorleNix.Tests
             using (var ui = new Ui())
             {
                 var form = ui.Open<Frm生产成本日报表>("生产成本日报表");
+                var grid = Ui.Find<DataTableEditor>(form, "grid成本明细");
                 Ui.Find<DateTextBox>(form, "txt日期").Text = "2026-03-10";
+                Ui.Find<Button>(form, "btn查询").PerformClick();
+                Assert.Equal(new[] { "请选择部门！" }, ui.Messages);
+                Assert.Equal(0, grid.RowCount);
+
+                ui.Messages.Clear();
                 PickDept(form);
                 Ui.Find<Button>(form, "btn查询").PerformClick();
-                var grid = Ui.Find<DataTableEditor>(form, "grid成本明细");
                 Assert.Equal(new object[] { "01", "02", "03" }, Column(grid, "成本类别编码"));
                 Assert.Equal(new object[] { 120m, 0m, 0m }, Column(grid, "每天成本金额"));
                 Assert.Equal(new object[] { 150m, 0m, 8.25m }, Column(grid, "当月成本累计"));
