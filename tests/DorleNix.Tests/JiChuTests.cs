@@ -112,25 +112,24 @@ namespace DorleNix.Tests
         }
 
         [Fact]
-        public void 生产成本类别_表格增改后保存()
+        public void 生产成本类别_打开即见已存行_表格里逐格录入新行后保存()
         {
             using (var ui = new Ui())
             {
                 var form = ui.Open<Frm生产成本类别>("生产成本类别");
-                BindingSource rows = Source(Ui.Find<DataTableEditor>(form, "grid成本明细"));
-                Assert.Equal(1, rows.Count);
-                ((DataRowView)rows[0])["名称"] = "材料费用";
-                var added = (DataRowView)rows.AddNew();
-                added["编码"] = "02";
-                added["名称"] = "电费";
-                added["类别"] = "动力";
-                added.EndEdit();
+                var grid = Ui.Find<DataTableEditor>(form, "grid成本明细");
+                Assert.Equal(new[] { "01", "" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
+                Ui.Type(grid, 0, 1, "材料费用");
+                Ui.Type(grid, grid.NewRowIndex, 0, "02", "电费", "动力");
+                Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
 
                 Ui.Press(form, "tool保存");
                 Assert.Equal(new[] { "保存成功！" }, ui.Messages);
                 DataTable saved = Ui.Rows("select 编码, 名称, 类别 from YG成本类别 order by 编码");
+                Assert.Equal(2, saved.Rows.Count);
                 Assert.Equal("材料费用", saved.Rows[0]["名称"]);
                 Assert.Equal(new object[] { "02", "电费", "动力" }, saved.Rows[1].ItemArray);
+                Assert.Equal(2, Source(grid).Count);
             }
         }
 

@@ -80,6 +80,24 @@ namespace DorleNix.Tests
             Application.Idle += idle;
         }
 
+        private static readonly System.Reflection.MethodInfo _processDialogKey = typeof(DataGridView).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>
+        /// Types into the grid as a user does: from the given cell on, each text into the cell's editing
+        /// control, then the Tab key through the grid (to the next cell, or from a row's last cell to the next row).
+        /// </summary>
+        public static void Type(DataGridView v_grid, int v_row, int v_column, params string[] v_texts)
+        {
+            v_grid.CurrentCell = v_grid[v_column, v_row];
+            foreach (string text in v_texts)
+            {
+                v_grid.BeginEdit(true);
+                v_grid.EditingControl.Text = text;
+                _processDialogKey.Invoke(v_grid, new object[] { Keys.Tab });
+                Application.DoEvents();
+            }
+        }
+
         private static void Assert(bool v_ok, string v_message)
         {
             if (!v_ok) throw new InvalidOperationException(v_message);

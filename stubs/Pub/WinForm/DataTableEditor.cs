@@ -71,6 +71,82 @@ namespace Pub.WinForm
                     row.CancelEdit();
         }
 
+        // Mono's grid keeps its new-row line in this private field.
+        private static readonly System.Reflection.FieldInfo _newRowLine = typeof(DataGridView).GetField("editing_row", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        private bool _leavingNewRow;
+        private int _moving;
+
+        private bool IsNewRowLine(int v_row)
+        {
+            return v_row >= 0 && _newRowLine != null && _newRowLine.GetValue(this) == Rows.SharedRow(v_row);
+        }
+
+        /// <summary>
+        /// Mono's grid moves onto its new-row line by itself, and each such move starts a row: after an edit
+        /// in the row being added (Tab then ends the program), while leaving that row untouched, and when
+        /// the first row of an empty list comes before the grid holds it. Only the user's own moves onto
+        /// the line are carried out: a typed row stays current until the user leaves it.
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            bool leaving = _leavingNewRow;
+            _leavingNewRow = false;
+            if (IsNewRowLine(rowIndex) && (leaving || _moving > 0 || DataSource != null && rowIndex < BindingContext[DataSource, DataMember].Count))
+                return false;
+            _moving++;
+            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+            finally { _moving--; }
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            // While a row is being added the grid has no new-row line: the end of its edit moves onto a new one.
+            _leavingNewRow = AllowUserToAddRows && _newRowLine != null && _newRowLine.GetValue(this) == null && e.RowIndex == Rows.Count - 1;
+            base.OnCellEndEdit(e);
+        }
+
+        /// <summary>
+        /// The user enters the new-row line: the row left is ended first (an error keeps the user on it), and
+        /// the current cell let go, as Mono's grid would otherwise cancel that row's edits while it swaps the
+        /// line for a real row; the new row then takes the column the user chose.
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            int column = CurrentCell == null ? 0 : CurrentCell.ColumnIndex;
+            CurrentCell = null;
+            if (DataSource != null)
+            {
+                try { BindingContext[DataSource, DataMember].EndCurrentEdit(); }
+                catch (System.Exception ex)
+                {
+                    ExceptionPolicy.ShowMessage(FindForm(), "数据", ex);
+                    return;
+                }
+            }
+            base.OnUserAddedRow(e);
+            if (CurrentCell != null && CurrentCell.ColumnIndex != column) CurrentCell = this[column, CurrentCell.RowIndex];
+        }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            var manager = BindingContext[DataSource, DataMember] as CurrencyManager;
+            if (manager == null) return;
+            manager.ListChanged -= manager_ListChanged;
+            manager.ListChanged += manager_ListChanged;
+        }
+
+        /// <summary>
+        /// A DataView reports a row added through AddNew a second time when the row is ended; Mono's grid
+        /// takes it for one more row, which is taken out again.
+        /// </summary>
+        private void manager_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            int last = Rows.Count - 1 - (IsNewRowLine(Rows.Count - 1) ? 1 : 0);
+            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && last >= ((CurrencyManager)sender).Count && !Rows.SharedRow(last).IsNewRow)
+                Rows.Remove(Rows.SharedRow(last));
+        }
+
         protected override void OnDataSourceChanged(System.EventArgs e)
         {
             if (Columns.Count > 0) AutoGenerateColumns = false;
