@@ -40,16 +40,6 @@ namespace DorleNix.Tests
             Ui.Find<Button>(Ui.Find<DataSelector>(v_form, "txt部门"), "btn选择").PerformClick();
         }
 
-        /// <summary>Types the text into the cell of that column as a user does, leaving it with Tab.</summary>
-        private static void Type(DataGridView v_grid, int v_row, string v_column, string v_text)
-        {
-            DataGridViewColumn col = v_grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == v_column);
-            v_grid.CurrentCell = v_grid.Rows[v_row].Cells[col.Index];
-            v_grid.BeginEdit(true);
-            v_grid.EditingControl.Text = v_text;
-            typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v_grid, new object[] { Keys.Tab });
-        }
-
         private static object[] Column(DataGridView v_grid, string v_column)
         {
             return v_grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
@@ -73,8 +63,7 @@ namespace DorleNix.Tests
                 Assert.Equal(new object[] { "01", "02", "03" }, Column(grid, "成本类别"));
                 Assert.Equal(new object[] { 120m, DBNull.Value, DBNull.Value }, Column(grid, "成本金额"));
 
-                Type(grid, 1, "成本金额", "35.5");
-                Type(grid, 1, "备注", "三月电费");
+                Ui.Type(grid, 1, grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "成本金额").Index, "35.5", "三月电费");
                 Ui.Press(form, "tool保存");
                 Assert.Equal(new[] { "保存成功！" }, ui.Messages);
                 DataTable saved = Ui.Rows("select 成本类别, 成本类别名称, 成本金额, 备注, 操作员 from YG成本明细 where 日期 = '2026-03-10' and 部门编码 = '0101' order by 成本类别");
