@@ -130,6 +130,7 @@ namespace Pub.WinForm
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
+            ShowTotals();
             var manager = BindingContext[DataSource, DataMember] as CurrencyManager;
             if (manager == null) return;
             manager.ListChanged -= manager_ListChanged;
@@ -309,17 +310,57 @@ namespace Pub.WinForm
         }
 
         public bool TotalPanelVisible { get; private set; }
+        private string[] _totalColumns = new string[0];
+        private Label _totalPanel;
+        private static readonly Type[] _numericTypes = { typeof(decimal), typeof(double), typeof(float), typeof(int), typeof(long), typeof(short), typeof(byte) };
 
-        /// <summary>Shows or hides the totals row; the columns given are those it sums (display only).</summary>
+        /// <summary>
+        /// Shows or hides the totals row (a line at the foot of the grid, lbl合计): the sum of each shown
+        /// numeric column, or of the columns given, over the listed rows.
+        /// </summary>
         public void SetTotalPanelVisable(bool v_visible, bool v_flag1, bool v_flag2, params string[] v_columns)
         {
             TotalPanelVisible = v_visible;
+            _totalColumns = v_columns ?? new string[0];
+            if (_totalPanel == null && v_visible)
+            {
+                _totalPanel = new Label { Name = "lbl合计", AutoSize = false, Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.Info };
+                Controls.Add(_totalPanel);
+            }
+            ShowTotals();
         }
 
         /// <summary>Sets the text the totals row shows under a column in place of its sum.</summary>
         public void SetTotalPanelValue(string v_column, string v_text)
         {
             _totalValues[v_column] = v_text;
+            ShowTotals();
+        }
+
+        private void ShowTotals()
+        {
+            if (_totalPanel == null) return;
+            _totalPanel.Visible = TotalPanelVisible;
+            _totalPanel.SetBounds(0, ClientSize.Height - 22, ClientSize.Width, 22);
+            DataView view = CurrentList;
+            var parts = new List<string> { "合计" };
+            foreach (DataGridViewColumn c in Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex))
+            {
+                string text;
+                DataColumn col = view == null || string.IsNullOrEmpty(c.DataPropertyName) ? null : view.Table.Columns[c.DataPropertyName];
+                if (_totalValues.TryGetValue(c.DataPropertyName, out text)) { }
+                else if (col != null && (_totalColumns.Length == 0 ? _numericTypes.Contains(col.DataType) : _totalColumns.Contains(col.ColumnName)))
+                    text = view.Cast<DataRowView>().Sum(r => ConvertEx.ToDecimal(r[col.ColumnName])).ToString("#0.####");
+                else continue;
+                if (text != "") parts.Add(c.HeaderText + "：" + text);
+            }
+            _totalPanel.Text = string.Join("    ", parts);
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            ShowTotals();
         }
 
         /// <summary>Exports the listed rows; Excel is a device: the rows are written as text under the temp folder.</summary>
