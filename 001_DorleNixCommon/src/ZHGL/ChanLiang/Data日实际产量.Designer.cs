@@ -471,7 +471,6 @@ namespace DorleNix.Common.ZHGL.ChanLiang {
                                 this.column部门编码}, true));
                 this.column日期.AllowDBNull = false;
                 this.column部门编码.AllowDBNull = false;
-                this.column备注.MaxLength = 200;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -474,7 +474,6 @@ namespace DorleNix.Common.ZHGL.ChanLiang {
                 this.column年.AllowDBNull = false;
                 this.column月.AllowDBNull = false;
                 this.column部门编码.AllowDBNull = false;
-                this.column备注.MaxLength = 100;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
