@@ -86,6 +86,29 @@ namespace DorleNix.Tests
         }
 
         [Fact]
+        public void 日实际产量_有未存修改时查询_答是先保存_答否且取消条件则表格不动()
+        {
+            using (var ui = new Ui())
+            {
+                AnswerDate<Frm日实际产量_查询条件>(_day);
+                var form = ui.Open<Frm日实际产量>("日实际产量");
+                var grid = Ui.Find<DataTableEditor>(form, "grid实际产量");
+                Ui.Type(grid, 0, Col(grid, "产量"), "900");
+                AnswerDate<Frm日实际产量_查询条件>(_day);
+                Ui.Press(form, "tool查询");
+                Assert.Equal(900m, Ui.Rows("select 产量 from YG日实际产量 where 部门编码 = '0101'").Rows[0][0]);
+
+                Ui.Type(grid, 0, Col(grid, "产量"), "950");
+                ui.Answer = DialogResult.No;
+                Ui.OnNext<Frm日实际产量_查询条件>(dlg => Ui.Find<Button>(dlg, "btn取消").PerformClick());
+                Ui.Press(form, "tool查询");
+                Assert.Equal("950", decimal.Parse(Shown(grid, "产量")[0]).ToString("#0.####"));
+                Assert.Equal(900m, Ui.Rows("select 产量 from YG日实际产量 where 部门编码 = '0101'").Rows[0][0]);
+                Assert.Equal(new[] { "数据已修改,是否保存?\n", "保存成功！", "数据已修改,是否保存?\n" }, ui.Messages);
+            }
+        }
+
+        [Fact]
         public void 日计划产量_查询条件选日_表格录入保存()
         {
             using (var ui = new Ui())

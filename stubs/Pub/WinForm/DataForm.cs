@@ -353,6 +353,16 @@ namespace Pub.WinForm
             if (DataMode.IsDelete()) Raise(DataDeleting);
         }
 
+        /// <summary>
+        /// Each ShowDialog starts without a result, as in .NET; Mono keeps the last one, so a dialog kept for
+        /// the next query and closed with its cancel button would answer OK.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && Modal) DialogResult = DialogResult.None;
+            base.OnVisibleChanged(e);
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             // A card closed before its new row was saved leaves no row behind.

@@ -93,9 +93,15 @@ namespace Pub.WinForm
             _leavingNewRow = false;
             if (IsNewRowLine(rowIndex) && (leaving || _moving > 0 || DataSource != null && rowIndex < BindingContext[DataSource, DataMember].Count))
                 return false;
+            bool outer = _moving == 0;
+            bool done;
             _moving++;
-            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+            try { done = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
             finally { _moving--; }
+            // Letting go of the current cell (CurrentCell = null) leaves its row, as in .NET: the row's edit
+            // ends, so the values typed into it are in the table (an untouched new row is dropped).
+            if (done && outer && columnIndex < 0) EndCurrentEdit();
+            return done;
         }
 
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
