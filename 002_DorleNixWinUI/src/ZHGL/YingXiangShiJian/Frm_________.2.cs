@@ -150,7 +150,10 @@ namespace DorleNix.WinUI.ZHGL.YingXiangShiJian
             try
             {
                 fn基础数据初始化();
-                txt日期.DateValue = DateTimeEx.ServerTime;
+                if (CurrentDataRow != null && CurrentDataRow.IsNull("日期"))
+                {
+                    txt日期.DateValue = DateTimeEx.ServerTime;
+                }
             }
             catch (Exception ex)
             {
@@ -244,8 +247,11 @@ namespace DorleNix.WinUI.ZHGL.YingXiangShiJian
             try
             {
                 fn根据窗体模式显示不同标题(DataMode);
-                // The date is reset to the server time each time the current record changes.
-                txt日期.DateValue = DateTimeEx.ServerTime;
+                // A new record starts at the server date; an existing one keeps its own.
+                if (CurrentDataRow != null && CurrentDataRow.IsNull("日期"))
+                {
+                    txt日期.DateValue = DateTimeEx.ServerTime;
+                }
             }
             catch (Exception ex)
             {

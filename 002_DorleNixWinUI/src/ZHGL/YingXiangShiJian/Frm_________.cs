@@ -245,7 +245,7 @@ false, _str备注
                     Msg.Warning("没有添加权限，请联系管理员！");
                     return;
                 }
-                fn根据窗体模式打开不同卡片(DataMode.AddNew);
+                fn根据窗体模式打开不同卡片(DataMode.Add);
             }
             catch (Exception ex)
             {
