@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.YingXiangShiJian;
 
 namespace DorleNix.WinUI
 {
@@ -27,7 +28,9 @@ namespace DorleNix.WinUI
             AddMenu("销售");
             AddMenu("盘存");
             AddMenu("汇总分析");
-            AddMenu("影响时间");
+            ToolStripMenuItem yingXiangShiJian = AddMenu("影响时间");
+            AddItem(yingXiangShiJian, "每日影响时间", () => new Frm每日影响时间_列表());
+            AddItem(yingXiangShiJian, "每日影响时间查询", () => new Frm每日影响时间_列表("查询模式"));
             AddMenu("安全检查");
         }
 

@@ -316,12 +316,25 @@ namespace Pub.WinForm
             {
                 if (e.DesiredType != typeof(string) && (Equals(e.Value, v_binding.NullValue) || "".Equals(e.Value)))
                     e.Value = DBNull.Value;
+                else if (e.Value is string && e.DesiredType != typeof(string) && !Parses((string)e.Value, e.DesiredType))
+                {
+                    // A text the column cannot take leaves the row's value as it was, as a WinForms binding with
+                    // formatting does, instead of holding the focus in the box.
+                    BindingManagerBase manager = v_binding.BindingManagerBase;
+                    e.Value = manager.GetItemProperties().Find(v_binding.BindingMemberInfo.BindingField, true).GetValue(manager.Current);
+                }
             };
             v_binding.Format += (s, e) =>
             {
                 if (e.Value == DBNull.Value)
                     e.Value = v_binding.NullValue ?? (e.DesiredType.IsValueType ? Activator.CreateInstance(e.DesiredType) : null);
             };
+        }
+
+        private static bool Parses(string v_text, Type v_type)
+        {
+            try { TypeDescriptor.GetConverter(v_type).ConvertFromString(v_text); return true; }
+            catch (Exception) { return false; }
         }
 
         protected override void OnLoad(EventArgs e)

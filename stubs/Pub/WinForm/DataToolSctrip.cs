@@ -106,9 +106,20 @@ namespace Pub.WinForm
         public string ItemOrder { get; set; }
         public BindingSource p_BindingSource { get; set; }
         public bool ShowQueryButton { get; set; }
-        public bool ShowAddNewButton { get; set; }
-        public bool ShowEditButton { get; set; }
-        public bool ShowDeleteButton { get; set; }
+        private bool _showAddNew, _showEdit, _showDelete;
+        // Buttons the form's code switches off once the toolbar is on the form stay hidden, even with AutoSetItemVisible.
+        private readonly System.Collections.Generic.HashSet<string> _offByCode = new System.Collections.Generic.HashSet<string>();
+
+        private bool Flag(string v_action, bool v_show)
+        {
+            if (_form != null && !v_show) _offByCode.Add(v_action);
+            else if (v_show) _offByCode.Remove(v_action);
+            return v_show;
+        }
+
+        public bool ShowAddNewButton { get { return _showAddNew; } set { _showAddNew = Flag("添加", value); } }
+        public bool ShowEditButton { get { return _showEdit; } set { _showEdit = Flag("修改", value); } }
+        public bool ShowDeleteButton { get { return _showDelete; } set { _showDelete = Flag("删除", value); } }
         public bool ShowViewButton { get; set; }
         public bool ShowSaveButton { get; set; }
         public bool ShowCancelEditButton { get; set; }
@@ -128,7 +139,7 @@ namespace Pub.WinForm
             bool[] flags = { ShowQueryButton, ShowAddNewButton, ShowEditButton, ShowDeleteButton, ShowViewButton, ShowSaveButton, ShowCancelEditButton, ShowCloseButton };
             for (int i = 0; i < _actions.Length; i++)
             {
-                bool handled = i < 6 && AutoSetItemVisible && _form != null ? _form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null : flags[i];
+                bool handled = i < 6 && AutoSetItemVisible && _form != null ? (_form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null) && !_offByCode.Contains(_actions[i]) : flags[i];
                 Items["tool" + _actions[i]].Visible = handled;
             }
             bool[] reportFlags = { ShowSaveAddNewButton, ShowPrintPreviewButton, ShowPrintButton, ShowExportButton };
