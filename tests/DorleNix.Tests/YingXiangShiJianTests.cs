@@ -137,7 +137,8 @@ namespace DorleNix.Tests
                 {
                     title = card.Text;
                     班次 = Ui.Find<TextBoxX>(card, "txt班次").Text;
-                    canSave = card.Controls.OfType<DataToolSctrip>().Single().tool保存.Enabled;
+                    ToolStripItemCollection cardTools = card.Controls.OfType<DataToolSctrip>().Single().Items;
+                    canSave = cardTools["tool保存"].Enabled || cardTools["tool保存并新增"].Enabled;
                     card.Close();
                 });
                 typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)

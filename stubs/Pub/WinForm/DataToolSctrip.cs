@@ -156,6 +156,7 @@ namespace Pub.WinForm
             {
                 tool保存.Enabled = false;
                 tool删除.Enabled = false;
+                Items["tool保存并新增"].Enabled = false;
             }
         }
     }
