@@ -128,9 +128,21 @@ namespace DorleNix.Tests
                     new[] { "tool查询", "tool添加", "tool修改", "tool删除", "tool查看" }.Select(n => tools[n].Available).ToArray());
                 Assert.Equal(3, Rows(list).Count);
 
+                // Blank dates do not filter; a shift is matched in part, a lost time as a number.
+                Ui.OnNext<Frm每日影响时间_查询条件>(dlg =>
+                {
+                    Ui.Find<DateTextBox>(dlg, "txt开始日期").Text = "";
+                    Ui.Find<DateTextBox>(dlg, "txt结束日期").Text = "";
+                    Ui.Find<TextBoxX>(dlg, "txt班次").Text = "早";
+                    Ui.Find<TextBoxX>(dlg, "txt影响时间").Text = "0.50";
+                    Ui.Find<Button>(dlg, "btn确定").PerformClick();
+                });
+                Ui.Press(list, "tool查询");
+                Assert.Equal(new object[] { 3 }, Rows(list).Cast<DataRowView>().Select(r => r["ID"]).ToArray());
+
                 // A double click views the record, even where editing is allowed.
                 var grid = Ui.Find<DataTableEditor>(list, "grid每日影响时间");
-                Rows(list).Position = Rows(list).Find("ID", 2);
+                Rows(list).Position = 0;
                 string title = null, 班次 = null;
                 bool canSave = true;
                 Ui.OnNext<Frm每日影响时间_卡片>(card =>
@@ -144,9 +156,9 @@ namespace DorleNix.Tests
                 typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, Rows(list).Position) });
                 Assert.Equal("每日影响时间 - 查看", title);
-                Assert.Equal("中班", 班次);
+                Assert.Equal("早班", 班次);
                 Assert.False(canSave);
-                Assert.Equal(new DateTime(2026, 11, 5), Record(2)["日期"]);
+                Assert.Equal(new DateTime(2026, 10, 20), Record(3)["日期"]);
                 Assert.Empty(ui.Messages);
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using Pub.DataAccess;
 using Pub.Servers;
 using DorleNix.Common.ZHGL.YingXiangShiJian;
@@ -44,7 +45,7 @@ order by 日期, ID",
 
         private static decimal Number(bool v_按, string v_text)
         {
-            return v_按 ? decimal.Parse(v_text.Trim()) : 0m;
+            return v_按 ? decimal.Parse(v_text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture) : 0m;
         }
 
         private static string Like(string v_text)
