@@ -7,7 +7,6 @@ using Pub;
 using Pub.WinForm;
 using DorleNix.DataAccess.ZHGL.PanCun;
 using DorleNix.Sys;
-using DorleNix.WinUI.AQA;
 using Pub.PrinterEx;
 using DorleNix.Common.ZHGL.PanCun;
 

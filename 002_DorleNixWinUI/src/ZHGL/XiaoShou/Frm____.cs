@@ -27,15 +27,14 @@ namespace DorleNix.WinUI.ZHGL.XiaoShou
             using (DorleNix.DataAccess.ZHGL.XiaoShou.da销售计划 da = new DataAccess.ZHGL.XiaoShou.da销售计划())
             {
                 // The boolean flags passed alongside year, month, day, department and plan type
-                // decide which of those values filter the query. Here the day is passed with
-                // false, while the others are passed with true.
+                // decide which of those values filter the query; the day filters a daily plan ("30").
                 da.fn查询销售计划(
                     ds销售计划,
                     true,
                     this.txt日期.DateValue.Year,
                     true,
                     this.txt日期.DateValue.Month,
-                    false,
+                    this._str计划类别 == "30",
                     this.txt日期.DateValue.Day,
                     true,
                     this.txt部门.ValueText,
@@ -60,9 +59,9 @@ namespace DorleNix.WinUI.ZHGL.XiaoShou
                     dr["ID"] = Pub.ConvertEx.ToInt32(Sys.Parameters.fn流水号(((int)Common.流水号.YS_销售计划).ToString(), 1));
                     dr["计划类别"] = _str计划类别;
                     dr["年"] = this.txt日期.DateValue.Year;
-                    // The month is filled only for plan type "20" and the day only for type "30";
+                    // The month is filled for plan types "20" and "30", the day only for type "30";
                     // for other types those columns stay null on the new row.
-                    if (this._str计划类别 == "20")
+                    if (this._str计划类别 == "20" || this._str计划类别 == "30")
                         dr["月"] = this.txt日期.DateValue.Month;
                     if (this._str计划类别 == "30")
                         dr["日"] = this.txt日期.DateValue.Day;
