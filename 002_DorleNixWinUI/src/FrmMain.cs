@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.PanCun;
+using DorleNix.WinUI.ZHGL.XiaoShou;
 
 namespace DorleNix.WinUI
 {
@@ -24,8 +26,13 @@ namespace DorleNix.WinUI
             AddItem(jiChu, "生产成本类别", () => new Frm生产成本类别());
             AddMenu("产量");
             AddMenu("生产成本");
-            AddMenu("销售");
-            AddMenu("盘存");
+            ToolStripMenuItem xiaoShou = AddMenu("销售");
+            AddItem(xiaoShou, "销售计划 - 月计划", () => new Frm销售计划("20"));
+            AddItem(xiaoShou, "销售计划 - 日计划", () => new Frm销售计划("30"));
+            AddItem(xiaoShou, "销售计划实际综合查询", () => new Frm销售计划实际综合查询());
+            ToolStripMenuItem panCun = AddMenu("盘存");
+            AddItem(panCun, "库存盘存 - 维护", () => new FrmYG库存盘存("维护"));
+            AddItem(panCun, "库存盘存 - 查询", () => new FrmYG库存盘存("查询"));
             AddMenu("汇总分析");
             AddMenu("影响时间");
             AddMenu("安全检查");
