@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Pub;
 using Pub.WinForm;
-using DorleNix.Sys.Support;
 
 namespace DorleNix.WinUI.AnQuan
 {
