@@ -30,8 +30,8 @@ order by xm.项目编号", v_按项目编号, "%" + v_项目编号 + "%", v_按�
         }
 
         /// <summary>
-        /// Writes the added, changed and deleted items, all or nothing; an added item without an ID
-        /// gets the next one.
+        /// Writes the added, changed and deleted items, all or nothing, then accepts them as an adapter's
+        /// update does; an added item without an ID gets the next one.
         /// </summary>
         public void fn保存AQ检查项目(DataTable v_table)
         {
@@ -45,6 +45,7 @@ order by xm.项目编号", v_按项目编号, "%" + v_项目编号 + "%", v_按�
                 }
                 DataBase.Update(v_table, "AQ检查项目", "ID");
             });
+            v_table.AcceptChanges();
         }
     }
 }

@@ -27,8 +27,8 @@ order by 职工编码", v_按职工编码, "%" + v_职工编码 + "%", v_按检�
         }
 
         /// <summary>
-        /// Writes the added, changed and deleted assignments, all or nothing; an added one without an
-        /// ID gets a new one.
+        /// Writes the added, changed and deleted assignments, all or nothing, then accepts them as an
+        /// adapter's update does; an added one without an ID gets a new one.
         /// </summary>
         public void fn保存AQ职工对应(DataTable v_table)
         {
@@ -38,6 +38,7 @@ order by 职工编码", v_按职工编码, "%" + v_职工编码 + "%", v_按检�
                     row["ID"] = Guid.NewGuid();
             }
             DataBase.InTran(() => DataBase.Update(v_table, "AQ职工对应", "ID"));
+            v_table.AcceptChanges();
         }
     }
 }

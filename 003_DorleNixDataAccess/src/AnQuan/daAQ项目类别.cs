@@ -31,10 +31,14 @@ order by 编码", v_按编码, "%" + v_编码 + "%", v_按名称, "%" + v_名称
                 v_按输入码, "%" + v_输入码 + "%", v_按查询码, "%" + v_查询码 + "%");
         }
 
-        /// <summary>Writes the added, changed and deleted categories, all or nothing.</summary>
+        /// <summary>
+        /// Writes the added, changed and deleted categories, all or nothing, then accepts them as an
+        /// adapter's update does.
+        /// </summary>
         public void fn保存(DataAQ项目类别.AQ项目类别DataTable v_table)
         {
             DataBase.InTran(() => DataBase.Update(v_table, "AQ项目类别", "ID"));
+            v_table.AcceptChanges();
         }
 
         /// <summary>The highest category ID, 0 when there is none.</summary>

@@ -20,10 +20,14 @@ namespace DorleNix.DataAccess.AnQuan
             DataBase.Fill(v_ds.AQ地理位置, "select * from AQ地理位置 order by 编码");
         }
 
-        /// <summary>Writes the added, changed and deleted locations, all or nothing.</summary>
+        /// <summary>
+        /// Writes the added, changed and deleted locations, all or nothing, then accepts them as an
+        /// adapter's update does.
+        /// </summary>
         public void fn保存地理位置(DataTable v_table)
         {
             DataBase.InTran(() => DataBase.Update(v_table, "AQ地理位置", "ID"));
+            v_table.AcceptChanges();
         }
 
         /// <summary>The highest ID in the table, 0 when it is empty.</summary>

@@ -25,10 +25,14 @@ order by 编码", v_按编码, "%" + v_编码 + "%", v_按名称, "%" + v_名称
                 v_按主要职责, "%" + v_主要职责 + "%", v_按职责范围, "%" + v_职责范围 + "%");
         }
 
-        /// <summary>Writes the added, changed and deleted groups, all or nothing.</summary>
+        /// <summary>
+        /// Writes the added, changed and deleted groups, all or nothing, then accepts them as an adapter's
+        /// update does.
+        /// </summary>
         public void fn检查小组保存(DataTable v_table)
         {
             DataBase.InTran(() => DataBase.Update(v_table, "AQ检查小组", "编码"));
+            v_table.AcceptChanges();
         }
     }
 
