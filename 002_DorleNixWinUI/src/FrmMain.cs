@@ -28,7 +28,12 @@ namespace DorleNix.WinUI
             AddMenu("盘存");
             AddMenu("汇总分析");
             AddMenu("影响时间");
-            AddMenu("安全检查");
+            ToolStripMenuItem anQuan = AddMenu("安全检查");
+            AddItem(anQuan, "地理位置", () => new AnQuan.Frm地理位置_列表());
+            AddItem(anQuan, "项目类别", () => new AnQuan.FrmAQ项目类别_列表());
+            AddItem(anQuan, "检查项目", () => new AnQuan.FrmAQ检查项目_列表());
+            AddItem(anQuan, "检查小组", () => new AnQuan.Frm检查小组_列表());
+            AddItem(anQuan, "职工对应", () => new AnQuan.FrmAQ职工对应_列表());
         }
 
         private ToolStripMenuItem AddMenu(string v_text)
