@@ -95,17 +95,6 @@ create table if not exists YG日实际产量 (
     部门名称 varchar(100),
     类别 varchar(50),
     产量 numeric(18,4),
--- ZHGL/ShengChanChengBen: the daily production costs, the daily cost plans, the daily wage records
--- and the operations assessment day report.
-create table if not exists YG成本明细 (
-    日期 date not null,
-    部门编码 varchar(20) not null,
-    部门名称 varchar(100),
-    成本大类 varchar(50),
-    成本类别 varchar(50) not null,
-    成本类别编码 varchar(50) generated always as (成本类别) stored,
-    成本类别名称 varchar(100),
-    成本金额 numeric(18,2),
     备注 varchar(200),
     操作员 varchar(50),
     计算机 varchar(100),
@@ -145,6 +134,8 @@ create table if not exists YG年计划产量 (
     计算机 varchar(100),
     时间 timestamp,
     primary key (年, 部门编码)
+);
+
 -- ZHGL/ChanLiang (采掘产量计划, 采掘产量汇报, 成本汇总): the mining output plans and reports, the work faces'
 -- quota rows and the quota catalogue.
 create table if not exists YG采掘产量计划 (
@@ -224,6 +215,23 @@ create table if not exists YG采掘工作面定额 (
 create table if not exists DE定额目录 (
     定额ID varchar(50) primary key,
     名称 varchar(100)
+);
+
+-- ZHGL/ShengChanChengBen: the daily production costs, the daily cost plans, the daily wage records
+-- and the operations assessment day report.
+create table if not exists YG成本明细 (
+    日期 date not null,
+    部门编码 varchar(20) not null,
+    部门名称 varchar(100),
+    成本大类 varchar(50),
+    成本类别 varchar(50) not null,
+    成本类别编码 varchar(50) generated always as (成本类别) stored,
+    成本类别名称 varchar(100),
+    成本金额 numeric(18,2),
+    备注 varchar(200),
+    操作员 varchar(50),
+    计算机 varchar(100),
+    时间 timestamp,
     primary key (日期, 部门编码, 成本类别)
 );
 create table if not exists YG成本计划 (
@@ -265,6 +273,8 @@ create table if not exists YG生产经营考核日报表 (
     月实际成本 numeric(18,2),
     月累计差异 numeric(18,2),
     完成情况分析 varchar(20)
+);
+
 -- ZHGL/XiaoShou and ZHGL/PanCun: the coal types, the sales plans, the actual coal sales and the monthly stock take.
 -- The coal type is 煤种编码/煤种名称 (YG销售计划 keeps it as 科目编码/科目名称, YG库存盘存 as 煤种/煤种名称).
 create table if not exists YG煤种 (
@@ -323,6 +333,8 @@ create table if not exists YG库存盘存 (
     盘点差异 numeric(18,4),
     备注 varchar(200),
     unique (年, 月, 部门编码, 煤种)
+);
+
 -- ZHGL/YingXiangShiJian: the daily lost-time records.
 create table if not exists YG影响时间 (
     ID integer primary key,
@@ -341,6 +353,8 @@ create table if not exists YG影响时间 (
     操作员 varchar(50),
     计算机 varchar(100),
     时间 varchar(20)
+);
+
 -- AnQuan: the safety-check base data (locations, item categories, check items, inspection groups and
 -- the staff's safety department and group), and the staff kept by the personnel part of the larger system.
 create table if not exists AQ地理位置 (
@@ -478,6 +492,8 @@ create table if not exists 职工 (
     医保号 varchar(50),
     公积金号 varchar(50),
     添加时间 timestamp
+);
+
 -- ZHGL/HuiZhongFenXi: the group's summary reports. On the main server they hold one row per branch unit
 -- (单位名称 = the unit's server name) and the total rows; each branch database has the same tables.
 create table if not exists YG汇总单位 (
