@@ -330,6 +330,10 @@ namespace Pub.WinForm
             foreach (Control c in AllControls(this))
                 foreach (Binding b in c.DataBindings)
                     if (b.DataSource == dataSource) HandleNulls(b);
+            // The buttons are set for the mode first, so that a form can still change them as it initialises.
+            if (_toolStrip != null) _toolStrip.ApplyMode(DataMode);
+            foreach (DataToolSctrip other in AllControls(this).OfType<DataToolSctrip>().Where(t => t != _toolStrip).ToList())
+                other.ApplyMode(DataMode);
             Raise(InitializeDataForm);
             CancelBlankNewRows();
             if (DataMode.IsAdd())
@@ -341,9 +345,6 @@ namespace Pub.WinForm
             }
             _loaded = true;
             Raise(Current);
-            if (_toolStrip != null) _toolStrip.ApplyMode(DataMode);
-            foreach (DataToolSctrip other in AllControls(this).OfType<DataToolSctrip>().Where(t => t != _toolStrip).ToList())
-                other.ApplyMode(DataMode);
         }
 
         protected override void OnShown(EventArgs e)

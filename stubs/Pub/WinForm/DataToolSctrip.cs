@@ -101,7 +101,8 @@ namespace Pub.WinForm
             Items["tool当前记录行"].Text = bs == null ? "" : (bs.Position + 1) + "/" + bs.Count;
         }
 
-        public bool AutoSetItemVisible { get; set; }
+        /// <summary>On unless the designer sets it off.</summary>
+        public bool AutoSetItemVisible { get; set; } = true;
         public bool CanRaise { get; set; }
         public string ItemOrder { get; set; }
         public BindingSource p_BindingSource { get; set; }

@@ -112,14 +112,68 @@ namespace Pub.WinForm
                 }
             }
             EndUpdate();
-            if (selected != null) SelectedNode = FindNode(Nodes, selected);
+            TreeNode keep = selected == null ? null : FindNode(Nodes, selected);
+            // Like a native tree taking the focus, a tree without a selection selects its first node.
+            SelectedNode = keep ?? (Nodes.Count > 0 ? Nodes[0] : null);
         }
 
-        /// <summary>Removes the row's node (the row itself is left to the caller).</summary>
+        /// <summary>
+        /// The binding source of the form over the same table follows the selected row, so the boxes bound
+        /// to it show and edit that row.
+        /// </summary>
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            base.OnAfterSelect(e);
+            var form = FindForm() as DataForm;
+            DataRow row = SelectRow;
+            if (form == null || row == null || form.DataSource.DataTable != _table) return;
+            for (int i = 0; i < form.DataSource.Count; i++)
+            {
+                var view = form.DataSource[i] as DataRowView;
+                if (view != null && view.Row == row)
+                {
+                    form.DataSource.Position = i;
+                    break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the row with the rows under it and removes its node; the selection first moves to a
+        /// neighbour, and a parent left without children becomes a leaf.
+        /// </summary>
         public void RemoveTreeNode(DataRow v_row)
         {
-            TreeNode node = FindNode(Nodes, Convert.ToString(v_row[PrimaryKeyColumnName]));
-            if (node != null) node.Remove();
+            string key = Convert.ToString(v_row[PrimaryKeyColumnName]);
+            string parent = Convert.ToString(v_row[ParentGadeColumnName]);
+            TreeNode node = FindNode(Nodes, key);
+            if (node != null)
+            {
+                TreeNode next = node.NextNode ?? node.PrevNode ?? node.Parent;
+                if (SelectedNode == node && next != null) SelectedNode = next;
+                node.Remove();
+            }
+            var keys = new List<string> { key };
+            for (int i = 0; i < keys.Count; i++)
+                keys.AddRange(LiveRows.Where(r => Convert.ToString(r[ParentGadeColumnName]) == keys[i] && Convert.ToString(r[PrimaryKeyColumnName]) != keys[i])
+                    .Select(r => Convert.ToString(r[PrimaryKeyColumnName])));
+            foreach (DataRow r in LiveRows.Where(r => keys.Contains(Convert.ToString(r[PrimaryKeyColumnName]))).ToList()) r.Delete();
+            DataRow parentRow = FindDataRow(parent);
+            if (parentRow != null && HasTerminalColumn && !LiveRows.Any(r => Convert.ToString(r[ParentGadeColumnName]) == parent))
+                parentRow[TerminalColumnName] = 1;
+        }
+
+        private bool HasTerminalColumn
+        {
+            get { return !string.IsNullOrEmpty(TerminalColumnName) && _table.Columns.Contains(TerminalColumnName); }
+        }
+
+        /// <summary>The width of a level's part of the code: 不同级别间编码字符间隔数 per level, else 级别间编码字符间隔数.</summary>
+        private int CodeWidth(int v_grade)
+        {
+            int i = v_grade - 根节点级别;
+            if (不同级别间编码字符间隔数 != null && i >= 0 && i < 不同级别间编码字符间隔数.Length) return 不同级别间编码字符间隔数[i];
+            return 级别间编码字符间隔数 > 0 ? 级别间编码字符间隔数 : 2;
         }
 
         /// <summary>Adds a row beside the selected node (at the top level where none is selected).</summary>
@@ -140,30 +194,36 @@ namespace Pub.WinForm
 
         /// <summary>
         /// Makes the new row: its code is the parent's code followed by the next number among its
-        /// siblings, 级别间编码字符间隔数 digits wide. BeforeNewNode may fill it or cancel it.
+        /// siblings, as wide as the level's part of the code. With 固定间隔 the number follows the
+        /// siblings' codes, with SortCode their sort column; a code in use is passed over. The row is a
+        /// leaf and sorts last. BeforeNewNode may fill it or cancel it.
         /// </summary>
         private void AddNode(string v_parent, int v_grade)
         {
             if (_table == null) return;
             string parent = string.IsNullOrEmpty(v_parent) ? (RootCode ?? "") : v_parent;
-            int width = 级别间编码字符间隔数 > 0 ? 级别间编码字符间隔数 : 2;
-            int next = LiveRows.Where(r => Convert.ToString(r[ParentGadeColumnName]) == parent)
-                .Select(r => Convert.ToString(r[PrimaryKeyColumnName]))
-                .Where(k => k.StartsWith(parent) && k.Length == parent.Length + width)
-                .Select(k => ConvertEx.ToInt32(k.Substring(parent.Length))).DefaultIfEmpty(0).Max() + 1;
+            int width = CodeWidth(v_grade);
+            List<DataRow> siblings = LiveRows.Where(r => Convert.ToString(r[ParentGadeColumnName]) == parent).ToList();
+            bool hasSort = !string.IsNullOrEmpty(SortColumnName) && _table.Columns.Contains(SortColumnName);
+            int sort = hasSort ? siblings.Select(r => ConvertEx.ToInt32(r[SortColumnName])).DefaultIfEmpty(0).Max() + 1 : 0;
+            int next = AutoCodeRule == TreeViewAutoCodeRule.SortCode && hasSort ? sort
+                : siblings.Select(r => Convert.ToString(r[PrimaryKeyColumnName]))
+                    .Where(k => k.StartsWith(parent) && k.Length == parent.Length + width)
+                    .Select(k => ConvertEx.ToInt32(k.Substring(parent.Length))).DefaultIfEmpty(0).Max() + 1;
+            while (FindDataRow(parent + next.ToString().PadLeft(width, '0')) != null) next++;
             DataRow row = _table.NewRow();
             row[PrimaryKeyColumnName] = parent + next.ToString().PadLeft(width, '0');
             row[ParentGadeColumnName] = parent;
             if (!string.IsNullOrEmpty(GradeColumnName)) row[GradeColumnName] = v_grade;
             if (!string.IsNullOrEmpty(DescriptionColumnName)) row[DescriptionColumnName] = "新节点";
-            if (!string.IsNullOrEmpty(SortColumnName) && _table.Columns.Contains(SortColumnName)) row[SortColumnName] = next;
-            if (!string.IsNullOrEmpty(TerminalColumnName) && _table.Columns.Contains(TerminalColumnName)) row[TerminalColumnName] = 1;
+            if (hasSort) row[SortColumnName] = sort;
+            if (HasTerminalColumn) row[TerminalColumnName] = 1;
             var e = new TreeviewXBeforeNewNodeEventArgs(row);
             if (BeforeNewNode != null) BeforeNewNode(this, e);
             if (e.Cancel) return;
             _table.Rows.Add(row);
             DataRow parentRow = FindDataRow(parent);
-            if (parentRow != null && !string.IsNullOrEmpty(TerminalColumnName) && _table.Columns.Contains(TerminalColumnName)) parentRow[TerminalColumnName] = 0;
+            if (parentRow != null && HasTerminalColumn) parentRow[TerminalColumnName] = 0;
             TreeNode parentNode = FindNode(Nodes, parent);
             TreeNode node = NewNode(row);
             (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
