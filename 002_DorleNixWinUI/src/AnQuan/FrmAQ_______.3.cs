@@ -914,7 +914,7 @@ namespace DorleNix.WinUI.AnQuan
             // txt安全部门
             // 
             this.txt安全部门.AllowEmpty = true;
-            this.txt安全部门.DataBindings.Add(new System.Windows.Forms.Binding("ValueText", this.dsAQ职工对应, "AQ职工对应.安全部门", true));
+            this.txt安全部门.DataBindings.Add(new System.Windows.Forms.Binding("ValueText", this.dataSource, "安全部门", true));
             this.txt安全部门.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dataSource, "部门名称", true));
             this.txt安全部门.DataRow = null;
             this.txt安全部门.DataSelectForm = null;
@@ -1451,7 +1451,7 @@ namespace DorleNix.WinUI.AnQuan
             // 
             // 部门名称2
             // 
-            this.部门名称2.DataPropertyName = "部门名称";
+            this.部门名称2.DataPropertyName = "工作部门名称";
             this.部门名称2.HeaderText = "部门名称";
             this.部门名称2.Name = "部门名称2";
             this.部门名称2.ReadOnly = true;

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Pub.WinForm
@@ -184,6 +185,16 @@ namespace Pub.WinForm
             if (row == null) return;
             ValueText = Convert.ToString(row[DataSelectForm.KeyFieldName]);
             Text = Convert.ToString(row[DataSelectForm.KeyTextFieldName]);
+            // The pick goes to the bound row at once, as it does when the box is left. Both values are
+            // taken first: Mono refreshes the box from the row as soon as one of them is written.
+            var picked = DataBindings.Cast<Binding>().Where(b => b.PropertyName == "ValueText" || b.PropertyName == "Text")
+                .Select(b => new { Binding = b, Value = b.PropertyName == "ValueText" ? ValueText : Text }).ToList();
+            foreach (var p in picked)
+            {
+                BindingManagerBase manager = p.Binding.BindingManagerBase;
+                var view = manager == null || manager.Count == 0 ? null : manager.Current as DataRowView;
+                if (view != null) view.Row[p.Binding.BindingMemberInfo.BindingField] = p.Value == "" ? (object)DBNull.Value : p.Value;
+            }
         }
     }
 
