@@ -139,11 +139,16 @@ namespace Pub.WinForm
             get { var view = dataSource.Current as DataRowView; return view == null ? null : view.Row; }
         }
 
-        /// <summary>Pending edits of the current record, or unsaved rows in the DataSet.</summary>
+        /// <summary>
+        /// Pending edits of the current record, or unsaved rows in the DataSet. An edit that changed no
+        /// value does not count: Mono begins one when a bound box is left, as when the form closes.
+        /// </summary>
         public bool HasChanges()
         {
             var view = dataSource.Current as DataRowView;
-            if (view != null && (view.IsNew || view.IsEdit)) return true;
+            if (view != null && (view.IsNew || view.IsEdit && view.Row.HasVersion(DataRowVersion.Current)
+                && view.Row.Table.Columns.Cast<DataColumn>().Any(c => !Equals(view.Row[c, DataRowVersion.Proposed], view.Row[c, DataRowVersion.Current]))))
+                return true;
             DataTable table = dataSource.DataTable;
             if (table == null) return false;
             return table.DataSet != null ? table.DataSet.HasChanges() : table.GetChanges() != null;
@@ -345,6 +350,24 @@ namespace Pub.WinForm
             }
             _loaded = true;
             Raise(Current);
+        }
+
+        /// <summary>
+        /// Mono validates every box when a form closes, and a bound box then writes its value back even
+        /// unchanged, which marks the row changed; as in .NET, only the box being edited is validated.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_CLOSE = 0x0010;
+            if (m.Msg != WM_CLOSE)
+            {
+                base.WndProc(ref m);
+                return;
+            }
+            List<Control> idle = AllControls(this).Where(c => c.CausesValidation && !c.ContainsFocus).ToList();
+            foreach (Control c in idle) c.CausesValidation = false;
+            try { base.WndProc(ref m); }
+            finally { foreach (Control c in idle) c.CausesValidation = true; }
         }
 
         protected override void OnShown(EventArgs e)
