@@ -40,6 +40,12 @@ namespace Pub.WinForm
             set { _grid = value; }
         }
 
+        /// <summary>Picks the current row: the list closes and hands it to its box.</summary>
+        public new void Select()
+        {
+            if (Modal) DialogResult = DialogResult.OK;
+        }
+
         /// <summary>Fills dataSource with the rows matching the typed text; the form's own query.</summary>
         protected virtual void QueryData(string 输入码) { }
 
