@@ -85,6 +85,12 @@ namespace DorleNix.Tests
                 Assert.Equal("西区", Ui.Find<TextBoxX>(form, "txt位置").Text);
                 Assert.Equal(new[] { "保存成功！", "确定要删除‘西区’吗？", "请先删除子节点！", "确定要删除‘西一采区’吗？" }, ui.Messages);
 
+                // A location left blank is not saved, and no success is reported.
+                Ui.Find<TextBoxX>(form, "txt位置").Text = "";
+                Ui.Press(form, "toolbtn保存");
+                Assert.Equal("位置不能为空！", ui.Messages.Last());
+                Ui.Find<TextBoxX>(form, "txt位置").Text = "西区";
+
                 Ui.Press(form, "toolbtn添加同级");
                 Ui.Find<TextBoxX>(form, "txt位置").Text = "北区";
                 form.Close();

@@ -52,12 +52,12 @@ namespace DorleNix.WinUI.AnQuan
         /// <summary>
         /// 保存数据
         /// </summary>
-        private void fn保存()
+        private bool fn保存()
         {
             // Validation runs first, so a blank location, input code or query code stops the save
             // before anything is copied into the row or sent to the database.
             if (!fn验证数据())
-                return;
+                return false;
 
             if (!_eventlock)
                 _eventlock = true;
@@ -87,6 +87,7 @@ namespace DorleNix.WinUI.AnQuan
             {
                 _eventlock = false;
             }
+            return true;
         }
 
         /// <summary>
@@ -485,8 +486,8 @@ namespace DorleNix.WinUI.AnQuan
         {
             try
             {
-                this.fn保存();
-                Msg.Information("保存成功！");
+                if (this.fn保存())
+                    Msg.Information("保存成功！");
             }
             catch (Exception ex)
             {
