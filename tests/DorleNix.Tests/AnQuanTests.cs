@@ -325,6 +325,15 @@ namespace DorleNix.Tests
                 Ui.Find<Button>(list, "btn确定").PerformClick();
                 Assert.Equal("职工编码[1002]重复，不能批量更改安全部门！", ui.Messages.Last());
 
+                // 删除 takes the selected rows off the list, 批量保存 writes the list.
+                grid.ClearSelection();
+                rowsOf("1003")[0].Selected = true;
+                Ui.Find<ToolStrip>(list, "tool添加删除").Items["toolbtn删除"].PerformClick();
+                Ui.Find<Button>(list, "btn批量保存").PerformClick();
+                Assert.Equal(new object[] { "1001", "1002", "1002" }, Ui.Rows("select 职工编码 from AQ职工对应 order by 职工编码").Rows.Cast<DataRow>().Select(r => r[0]));
+
+                foreach (DataGridViewRow r in staff.Rows) r.Selected = (string)((DataRowView)r.DataBoundItem)["职工编码"] == "1003";
+                Ui.Find<ToolStrip>(list, "tool添加删除").Items["toolbtn添加"].PerformClick();
                 list.Close();
                 Assert.Equal("数据已经更改，是否保存？", ui.Messages.Last());
                 Assert.Equal(4, Ui.Rows("select * from AQ职工对应").Rows.Count);
