@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
 using DorleNix.WinUI.ZHGL.PanCun;
+using DorleNix.WinUI.ZHGL.ShengChanChengBen;
 using DorleNix.WinUI.ZHGL.XiaoShou;
 
 namespace DorleNix.WinUI
@@ -25,7 +26,12 @@ namespace DorleNix.WinUI
             AddItem(jiChu, "工作面列表", () => new Frm工作面列表());
             AddItem(jiChu, "生产成本类别", () => new Frm生产成本类别());
             AddMenu("产量");
-            AddMenu("生产成本");
+            ToolStripMenuItem chengBen = AddMenu("生产成本");
+            AddItem(chengBen, "每日生产成本", () => new Frm每日生产成本());
+            AddItem(chengBen, "生产成本日报表", () => new Frm生产成本日报表());
+            AddItem(chengBen, "日生产成本汇总", () => new frm日生产成本汇总());
+            AddItem(chengBen, "市场化工资查询", () => new frm市场化工资查询());
+            AddItem(chengBen, "生产经营考核日报表", () => new frm生产经营考核日报表());
             ToolStripMenuItem xiaoShou = AddMenu("销售");
             AddItem(xiaoShou, "销售计划 - 月计划", () => new Frm销售计划("20"));
             AddItem(xiaoShou, "销售计划 - 日计划", () => new Frm销售计划("30"));
@@ -35,7 +41,12 @@ namespace DorleNix.WinUI
             AddItem(panCun, "库存盘存 - 查询", () => new FrmYG库存盘存("查询"));
             AddMenu("汇总分析");
             AddMenu("影响时间");
-            AddMenu("安全检查");
+            ToolStripMenuItem anQuan = AddMenu("安全检查");
+            AddItem(anQuan, "地理位置", () => new AnQuan.Frm地理位置_列表());
+            AddItem(anQuan, "项目类别", () => new AnQuan.FrmAQ项目类别_列表());
+            AddItem(anQuan, "检查项目", () => new AnQuan.FrmAQ检查项目_列表());
+            AddItem(anQuan, "检查小组", () => new AnQuan.Frm检查小组_列表());
+            AddItem(anQuan, "职工对应", () => new AnQuan.FrmAQ职工对应_列表());
         }
 
         private ToolStripMenuItem AddMenu(string v_text)

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Pub;
 using Pub.WinForm;
@@ -17,8 +16,6 @@ namespace DorleNix.Tests
     /// <summary>What a user does on the screens of XiaoShou and PanCun.</summary>
     internal static class Hand
     {
-        private static readonly MethodInfo _dialogKey = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic);
-
         /// <summary>Types the text into the department box and picks the first department the selector lists for it.</summary>
         public static void PickDepartment(DataSelector v_box, string v_text)
         {
@@ -27,16 +24,10 @@ namespace DorleNix.Tests
             Ui.Find<Button>(v_box, "btn选择").PerformClick();
         }
 
-        /// <summary>Types the values into the row's cells from the column on: each into the cell's editor, then Tab.</summary>
+        /// <summary>Types the values into the row's cells from the named column on (Ui.Type).</summary>
         public static void TypeCells(DataGridView v_grid, int v_row, string v_column, params string[] v_values)
         {
-            v_grid.CurrentCell = v_grid.Rows[v_row].Cells[v_column];
-            foreach (string value in v_values)
-            {
-                v_grid.BeginEdit(true);
-                v_grid.EditingControl.Text = value;
-                _dialogKey.Invoke(v_grid, new object[] { Keys.Tab });
-            }
+            Ui.Type(v_grid, v_row, v_grid.Columns[v_column].Index, v_values);
         }
 
         public static object Cell(DataGridView v_grid, int v_row, string v_column)

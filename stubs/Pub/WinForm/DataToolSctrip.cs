@@ -101,7 +101,8 @@ namespace Pub.WinForm
             Items["tool当前记录行"].Text = bs == null ? "" : (bs.Position + 1) + "/" + bs.Count;
         }
 
-        public bool AutoSetItemVisible { get; set; }
+        /// <summary>On unless the designer sets it off.</summary>
+        public bool AutoSetItemVisible { get; set; } = true;
         public bool CanRaise { get; set; }
         public string ItemOrder { get; set; }
         public BindingSource p_BindingSource { get; set; }
@@ -122,26 +123,41 @@ namespace Pub.WinForm
         public bool ShowSaveAddNewButton { get; set; }
         public bool ShowSaveOnTimeButton { get; set; }
 
-        /// <summary>Shows the buttons for the form, and keeps a form opened to view from saving or deleting.</summary>
-        internal void ApplyMode(DataMode v_mode)
+        private bool[] _appliedFlags;
+
+        private bool[] Flags()
         {
-            bool[] flags = { ShowQueryButton, ShowAddNewButton, ShowEditButton, ShowDeleteButton, ShowViewButton, ShowSaveButton, ShowCancelEditButton, ShowCloseButton };
+            return new[] { ShowQueryButton, ShowAddNewButton, ShowEditButton, ShowDeleteButton, ShowViewButton, ShowSaveButton, ShowCancelEditButton,
+                ShowCloseButton, ShowSaveAddNewButton, ShowPrintPreviewButton, ShowPrintButton, ShowExportButton, ShowNavigatorButton };
+        }
+
+        /// <summary>
+        /// Shows the buttons for the form, and keeps a form opened to view from saving or deleting. With
+        /// v_changedOnly only the buttons whose Show… flag changed since then (as the form initialised).
+        /// </summary>
+        internal void ApplyMode(DataMode v_mode, bool v_changedOnly = false)
+        {
+            bool[] flags = Flags(), old = _appliedFlags;
+            _appliedFlags = flags;
+            System.Func<int, bool> skip = i => v_changedOnly && old != null && old[i] == flags[i];
             for (int i = 0; i < _actions.Length; i++)
             {
+                if (skip(i)) continue;
                 bool handled = i < 6 && AutoSetItemVisible && _form != null ? _form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null : flags[i];
                 Items["tool" + _actions[i]].Visible = handled;
             }
-            bool[] reportFlags = { ShowSaveAddNewButton, ShowPrintPreviewButton, ShowPrintButton, ShowExportButton };
             for (int i = 0; i < _reportActions.Length; i++)
             {
+                if (skip(_actions.Length + i)) continue;
                 string action = _reportActions[i];
                 bool handled = AutoSetItemVisible && _form != null
                     && (ClickEvent(action) != null || (action.StartsWith("打印") && _form.HasHandler(action)));
-                Items["tool" + action].Visible = reportFlags[i] || handled;
+                Items["tool" + action].Visible = flags[_actions.Length + i] || handled;
             }
-            foreach (string name in new[] { "tool首记录", "tool前记录", "tool当前记录行", "tool下记录", "tool末记录" })
-                Items[name].Visible = ShowNavigatorButton;
-            if (_form != null && v_mode.IsView())
+            if (!skip(flags.Length - 1))
+                foreach (string name in new[] { "tool首记录", "tool前记录", "tool当前记录行", "tool下记录", "tool末记录" })
+                    Items[name].Visible = ShowNavigatorButton;
+            if (_form != null && v_mode.IsView() && !v_changedOnly)
             {
                 tool保存.Enabled = false;
                 tool删除.Enabled = false;
