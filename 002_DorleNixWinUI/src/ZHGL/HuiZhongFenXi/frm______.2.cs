@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
-using DorleNix.Common.SCGL.ShengChanRiBao;
-using DorleNix.DataAccess.SCGL.ShengChanRiBao;
-using Pub.ReportPath;
 using Pub.Servers;
 using Pub.WinForm;
 using Pub;
-using Pub.Resources;
 using DorleNix.Sys;
-using DorleNix.WinUI.XGBG;
-using Pub.DataSelectSource;
 using Pub.WinForm.CommonControls;
 using DorleNix.DataAccess.ZHGL.HuiZhongFenXi;
 using DorleNix.Common.ZHGL.HuiZhongFenXi;
-using DorleNix.Common.SCGL.BaoBiaoChaXun;
 namespace DorleNix.WinUI.ZHGL.HuiZhongFenXi
 {
     public partial class frm月度指标考核 : Pub.WinForm.DataForm

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Pub.DataAccess;
 using Pub.Servers;
 using DorleNix.Common.ZHGL.HuiZhongFenXi;
@@ -32,6 +33,45 @@ order by 年, 月, 序号, ID",
                 DataBase.InTran(() => DataBase.Update(v_ds.YG月报_月度生产经营计划, "YG月报_月度生产经营计划", "ID"));
             else
                 DataBase.Update(v_ds.YG月报_月度生产经营计划, "YG月报_月度生产经营计划", "ID");
+        }
+
+
+        /// <summary>
+        /// Computes this branch unit's plan for the month and for the year through the month and writes
+        /// its row into the main server's report: raw coal output (YG月计划产量), development footage
+        /// (YG采掘产量计划 月计划 of the kind 开拓), the lump coal share of the planned sales in percent
+        /// (YG销售计划 month plans of the last-level subjects named 块), revenue and profit
+        /// (YG经营收入利润) and the planned costs (YG成本计划): all, and those of the cost categories
+        /// (YG成本类别.类别) 材料费 and 四项费用. 类别 is the unit's group the main server lists.
+        /// </summary>
+        public void fn重新汇总(int v_年, int v_月, DateTime v_年开始日期, DateTime v_年结束日期, DateTime v_月开始日期, DateTime v_月结束日期)
+        {
+            var row = new DataTable();
+            DataBase.Fill(row, @"select @p0 as 年, @p1 as 月,
+  (select coalesce(sum(计划产量), 0) from YG月计划产量 where 年 = @p0 and 月 = @p1) as 煤炭产量_本月,
+  (select coalesce(sum(计划产量), 0) from YG月计划产量 where 年 = @p0 and 月 <= @p1) as 煤炭产量_累计,
+  (select coalesce(sum(计划产量), 0) from YG采掘产量计划 where 计划类别 = '月计划' and 计划种类 = '开拓' and 计划年 = @p0 and 计划月 = @p1) as 开拓进尺_本月,
+  (select coalesce(sum(计划产量), 0) from YG采掘产量计划 where 计划类别 = '月计划' and 计划种类 = '开拓' and 计划年 = @p0 and 计划月 <= @p1) as 开拓进尺_累计,
+  (select round(100 * coalesce(sum(计划数量) filter (where 科目名称 like '%块%'), 0) / nullif(sum(计划数量), 0), 2)
+     from YG销售计划 where 计划类别 = '20' and coalesce(末级, 1) = 1 and 年 = @p0 and 月 = @p1) as 商品煤块煤率_本月,
+  (select round(100 * coalesce(sum(计划数量) filter (where 科目名称 like '%块%'), 0) / nullif(sum(计划数量), 0), 2)
+     from YG销售计划 where 计划类别 = '20' and coalesce(末级, 1) = 1 and 年 = @p0 and 月 <= @p1) as 商品煤块煤率_累计,
+  (select coalesce(sum(计划营业收入), 0) from YG经营收入利润 where 年 = @p0 and 月 = @p1) as 营业收入_本月,
+  (select coalesce(sum(计划营业收入), 0) from YG经营收入利润 where 年 = @p0 and 月 <= @p1) as 营业收入_累计,
+  (select coalesce(sum(计划利润), 0) from YG经营收入利润 where 年 = @p0 and 月 = @p1) as 利润_本月,
+  (select coalesce(sum(计划利润), 0) from YG经营收入利润 where 年 = @p0 and 月 <= @p1) as 利润_累计,
+  (select coalesce(sum(计划金额), 0) from YG成本计划 where 日期 between @p3 and @p4) as 原煤制造成本_本月,
+  (select coalesce(sum(计划金额), 0) from YG成本计划 where 日期 between @p2 and @p4) as 原煤制造成本_累计,
+  (select coalesce(sum(p.计划金额), 0) from YG成本计划 p join YG成本类别 c on c.编码 = p.成本类别编码
+     where c.类别 = '材料费' and p.日期 between @p3 and @p4) as 材料费_本月,
+  (select coalesce(sum(p.计划金额), 0) from YG成本计划 p join YG成本类别 c on c.编码 = p.成本类别编码
+     where c.类别 = '材料费' and p.日期 between @p2 and @p4) as 材料费_累计,
+  (select coalesce(sum(p.计划金额), 0) from YG成本计划 p join YG成本类别 c on c.编码 = p.成本类别编码
+     where c.类别 = '四项费用' and p.日期 between @p3 and @p4) as 四项费用_本月,
+  (select coalesce(sum(p.计划金额), 0) from YG成本计划 p join YG成本类别 c on c.编码 = p.成本类别编码
+     where c.类别 = '四项费用' and p.日期 between @p2 and @p4) as 四项费用_累计",
+                v_年, v_月, v_年开始日期.Date, v_月开始日期.Date, v_月结束日期.Date);
+            汇总写入.fn写入("YG月报_月度生产经营计划", row, Server.ServerName, 汇总写入.fn序号(Server), "年", "月", "单位名称");
         }
     }
 }
