@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.HuiZhongFenXi;
 
 namespace DorleNix.WinUI
 {
@@ -26,7 +27,13 @@ namespace DorleNix.WinUI
             AddMenu("生产成本");
             AddMenu("销售");
             AddMenu("盘存");
-            AddMenu("汇总分析");
+            ToolStripMenuItem huiZong = AddMenu("汇总分析");
+            AddItem(huiZong, "经营日报", () => new frm经营日报());
+            AddItem(huiZong, "产销存日报", () => new frm产销存日报());
+            AddItem(huiZong, "生产日报汇总", () => new frm生产日报汇总());
+            AddItem(huiZong, "月度指标考核", () => new frm月度指标考核());
+            AddItem(huiZong, "安全汇总统计", () => new frm安全汇总统计());
+            AddItem(huiZong, "月度生产经营计划", () => new frm月度生产经营计划());
             AddMenu("影响时间");
             AddMenu("安全检查");
         }
