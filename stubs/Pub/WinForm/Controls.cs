@@ -47,6 +47,19 @@ namespace Pub.WinForm
             if (!_choices.Contains(v_text)) _choices.Add(v_text);
         }
 
+        /// <summary>A drop-down list box offers its choices when clicked; the one picked becomes the text.</summary>
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if ((DropDownStyle != TextBoxDropDownStyle.DropDownList && DropDownStyle != TextBoxDropDownStyle.TextBoxDropDownStyle_DropDownList)
+                || _choices.Count == 0 || ReadOnly) return;
+            var list = new ContextMenuStrip();
+            foreach (string choice in _choices)
+                list.Items.Add(choice).Click += (s, a) => Text = ((ToolStripItem)s).Text;
+            list.Closed += (s, a) => BeginInvoke((MethodInvoker)list.Dispose);
+            list.Show(this, 0, Height);
+        }
+
         public bool AllowEmpty { get; set; }
         public bool AllowSpecialCharacter { get; set; }
         public bool AlwaysShowAutoComplete { get; set; }

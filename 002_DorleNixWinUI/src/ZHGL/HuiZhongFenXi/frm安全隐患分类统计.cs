@@ -21,6 +21,7 @@ namespace DorleNix.WinUI.AQA
         private bool _自动查询;
         private readonly DataTable _table = new DataTable("YG安全隐患分类统计");
         private DataTableEditor grid隐患分类;
+        private DataToolSctrip tool工具条;
 
         /// <summary>v_server is the unit; v_隐患类别 limits the list to one category, "" lists all.</summary>
         public frm安全隐患分类统计(ServerInfo v_server, string v_隐患类别)
@@ -52,9 +53,15 @@ namespace DorleNix.WinUI.AQA
             if (_自动查询) fn查询();
         }
 
+        private void tool工具条_关闭Click(object sender, System.ComponentModel.HandledEventArgs e)
+        {
+            this.Close();
+        }
+
         private void InitializeComponent()
         {
             this.grid隐患分类 = new DataTableEditor();
+            this.tool工具条 = new DataToolSctrip();
             ((System.ComponentModel.ISupportInitialize)(this.grid隐患分类)).BeginInit();
             this.SuspendLayout();
             this.grid隐患分类.Name = "grid隐患分类";
@@ -63,8 +70,12 @@ namespace DorleNix.WinUI.AQA
             this.grid隐患分类.AllowUserToAddRows = false;
             this.grid隐患分类.AllowUserToDeleteRows = false;
             this.grid隐患分类.DataSource = _table;
+            this.tool工具条.Name = "tool工具条";
+            this.tool工具条.ShowCloseButton = true;
+            this.tool工具条.关闭Click += new System.ComponentModel.HandledEventHandler(this.tool工具条_关闭Click);
             this.ClientSize = new System.Drawing.Size(640, 360);
             this.Controls.Add(this.grid隐患分类);
+            this.Controls.Add(this.tool工具条);
             this.Name = "frm安全隐患分类统计";
             this.StartPosition = FormStartPosition.CenterParent;
             ((System.ComponentModel.ISupportInitialize)(this.grid隐患分类)).EndInit();
