@@ -77,11 +77,8 @@ insert into YG安全隐患 (隐患类别, 发现日期, 整改期限) values ('�
         private static void Type(Form v_form, DataRowView v_row, string v_column, string v_text)
         {
             var grid = Ui.Find<DataTableEditor>(v_form, "grid成本明细");
-            int index = Source(v_form).IndexOf(v_row);
-            grid.CurrentCell = grid.Rows[index].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == v_column);
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = v_text;
-            grid.EndEdit();
+            int column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == v_column).Index;
+            Ui.Type(grid, Source(v_form).IndexOf(v_row), column, v_text);
         }
 
         [Fact]
