@@ -142,6 +142,20 @@ insert into YG安全隐患 (隐患类别, 发现日期, 整改期限) values ('�
         }
 
         [Fact]
+        public void 生产日报汇总_日期不在物流期间_报汇总错误且不写报表()
+        {
+            using (var ui = new Ui())
+            {
+                var form = ui.Open<frm生产日报汇总>("生产日报汇总");
+                Ui.Find<DateTextBox>(form, "txt日期").DateValue = new DateTime(2027, 1, 5);
+                Ui.Find<Button>(form, "btn查询").PerformClick();
+                Assert.StartsWith("汇总", Assert.Single(ui.Messages));
+                Assert.Equal(0, Source(form).Count);
+                Assert.Equal(0, Ui.Rows("select * from YG日报_生产日报").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void 月度指标考核_查询汇总_调整数保存后再查询得考核数与增减()
         {
             using (var ui = new Ui())
@@ -202,6 +216,14 @@ insert into YG安全隐患 (隐患类别, 发现日期, 整改期限) values ('�
                 DataRow jd = detail.Rows.Cast<DataRow>().Single(r => (string)r["隐患类别"] == "机电");
                 Assert.Equal(new object[] { "机电", 2L, 1L, 1L, 1L }, jd.ItemArray);
                 Assert.Equal(new[] { "机电", "顶板" }, detail.Rows.Cast<DataRow>().Select(r => (string)r["隐患类别"]).ToArray());
+
+                // On 4 March no danger is past its deadline yet: the light turns green and the alarm stops.
+                Ui.Find<DateTextBox>(form, "txt日期").DateValue = new DateTime(2026, 3, 4);
+                Ui.Find<Button>(form, "btn查询").PerformClick();
+                Assert.Equal(0, Row(form, "二矿")["预警到期未整改数"]);
+                Assert.True(Ui.Find<PictureBox>(form, "pic绿灯").Visible);
+                Assert.False(Ui.Find<PictureBox>(form, "pic红灯").Visible);
+                Assert.Empty(Pub.SystemTool.Playing);
             }
         }
 
