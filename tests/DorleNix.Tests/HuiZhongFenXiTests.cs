@@ -224,6 +224,16 @@ insert into YG安全隐患 (隐患类别, 发现日期, 整改期限) values ('�
                 Assert.True(Ui.Find<PictureBox>(form, "pic绿灯").Visible);
                 Assert.False(Ui.Find<PictureBox>(form, "pic红灯").Visible);
                 Assert.Empty(Pub.SystemTool.Playing);
+
+                // 自动监控 refreshes at once (then on the timer): a danger of 三矿 now past its deadline
+                // turns the light red; unticking it stops the alarm.
+                Unit(2, "insert into YG安全隐患 (隐患类别, 发现日期, 整改期限) values ('通风', '2026-03-01', '2026-03-03')");
+                Ui.Find<CheckBox>(form, "chk自动刷新").Checked = true;
+                Assert.Equal(1, Row(form, "三矿")["预警到期未整改数"]);
+                Assert.True(Ui.Find<PictureBox>(form, "pic红灯").Visible);
+                Assert.NotEmpty(Pub.SystemTool.Playing);
+                Ui.Find<CheckBox>(form, "chk自动刷新").Checked = false;
+                Assert.Empty(Pub.SystemTool.Playing);
             }
         }
 
