@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.HuiZhongFenXi;
 using DorleNix.WinUI.ZHGL.PanCun;
 using DorleNix.WinUI.ZHGL.ShengChanChengBen;
 using DorleNix.WinUI.ZHGL.XiaoShou;
@@ -39,7 +40,13 @@ namespace DorleNix.WinUI
             ToolStripMenuItem panCun = AddMenu("盘存");
             AddItem(panCun, "库存盘存 - 维护", () => new FrmYG库存盘存("维护"));
             AddItem(panCun, "库存盘存 - 查询", () => new FrmYG库存盘存("查询"));
-            AddMenu("汇总分析");
+            ToolStripMenuItem huiZong = AddMenu("汇总分析");
+            AddItem(huiZong, "经营日报", () => new frm经营日报());
+            AddItem(huiZong, "产销存日报", () => new frm产销存日报());
+            AddItem(huiZong, "生产日报汇总", () => new frm生产日报汇总());
+            AddItem(huiZong, "月度指标考核", () => new frm月度指标考核());
+            AddItem(huiZong, "安全汇总统计", () => new frm安全汇总统计());
+            AddItem(huiZong, "月度生产经营计划", () => new frm月度生产经营计划());
             AddMenu("影响时间");
             ToolStripMenuItem anQuan = AddMenu("安全检查");
             AddItem(anQuan, "地理位置", () => new AnQuan.Frm地理位置_列表());
