@@ -101,25 +101,15 @@ namespace Pub.WinForm
             Items["tool当前记录行"].Text = bs == null ? "" : (bs.Position + 1) + "/" + bs.Count;
         }
 
-        public bool AutoSetItemVisible { get; set; }
+        /// <summary>On unless the designer sets it off.</summary>
+        public bool AutoSetItemVisible { get; set; } = true;
         public bool CanRaise { get; set; }
         public string ItemOrder { get; set; }
         public BindingSource p_BindingSource { get; set; }
         public bool ShowQueryButton { get; set; }
-        private bool _showAddNew, _showEdit, _showDelete;
-        // Buttons the form's code switches off once the toolbar is on the form stay hidden, even with AutoSetItemVisible.
-        private readonly System.Collections.Generic.HashSet<string> _offByCode = new System.Collections.Generic.HashSet<string>();
-
-        private bool Flag(string v_action, bool v_show)
-        {
-            if (_form != null && !v_show) _offByCode.Add(v_action);
-            else if (v_show) _offByCode.Remove(v_action);
-            return v_show;
-        }
-
-        public bool ShowAddNewButton { get { return _showAddNew; } set { _showAddNew = Flag("添加", value); } }
-        public bool ShowEditButton { get { return _showEdit; } set { _showEdit = Flag("修改", value); } }
-        public bool ShowDeleteButton { get { return _showDelete; } set { _showDelete = Flag("删除", value); } }
+        public bool ShowAddNewButton { get; set; }
+        public bool ShowEditButton { get; set; }
+        public bool ShowDeleteButton { get; set; }
         public bool ShowViewButton { get; set; }
         public bool ShowSaveButton { get; set; }
         public bool ShowCancelEditButton { get; set; }
@@ -133,26 +123,42 @@ namespace Pub.WinForm
         public bool ShowSaveAddNewButton { get; set; }
         public bool ShowSaveOnTimeButton { get; set; }
 
-        /// <summary>Shows the buttons for the form, and keeps a form opened to view from saving or deleting.</summary>
-        internal void ApplyMode(DataMode v_mode)
+        private bool[] _appliedFlags;
+
+        private bool[] Flags()
         {
-            bool[] flags = { ShowQueryButton, ShowAddNewButton, ShowEditButton, ShowDeleteButton, ShowViewButton, ShowSaveButton, ShowCancelEditButton, ShowCloseButton };
+            return new[] { ShowQueryButton, ShowAddNewButton, ShowEditButton, ShowDeleteButton, ShowViewButton, ShowSaveButton, ShowCancelEditButton,
+                ShowCloseButton, ShowSaveAddNewButton, ShowPrintPreviewButton, ShowPrintButton, ShowExportButton, ShowNavigatorButton };
+        }
+
+        /// <summary>
+        /// Shows the buttons for the form, and keeps a form opened to view from saving or deleting. With
+        /// v_changedOnly only the buttons whose Show… flag changed since then (as the form initialised).
+        /// </summary>
+        internal void ApplyMode(DataMode v_mode, bool v_changedOnly = false)
+        {
+            bool[] flags = Flags(), old = _appliedFlags;
+            _appliedFlags = flags;
+            System.Func<int, bool> skip = i => v_changedOnly && old != null && old[i] == flags[i];
             for (int i = 0; i < _actions.Length; i++)
             {
-                bool handled = i < 6 && AutoSetItemVisible && _form != null ? (_form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null) && !_offByCode.Contains(_actions[i]) : flags[i];
+                if (skip(i)) continue;
+                // A flag the form changed as it initialised decides, whatever the form handles.
+                bool handled = i < 6 && AutoSetItemVisible && _form != null && !v_changedOnly ? _form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null : flags[i];
                 Items["tool" + _actions[i]].Visible = handled;
             }
-            bool[] reportFlags = { ShowSaveAddNewButton, ShowPrintPreviewButton, ShowPrintButton, ShowExportButton };
             for (int i = 0; i < _reportActions.Length; i++)
             {
+                if (skip(_actions.Length + i)) continue;
                 string action = _reportActions[i];
                 bool handled = AutoSetItemVisible && _form != null
                     && (ClickEvent(action) != null || (action.StartsWith("打印") && _form.HasHandler(action)));
-                Items["tool" + action].Visible = reportFlags[i] || handled;
+                Items["tool" + action].Visible = flags[_actions.Length + i] || handled;
             }
-            foreach (string name in new[] { "tool首记录", "tool前记录", "tool当前记录行", "tool下记录", "tool末记录" })
-                Items[name].Visible = ShowNavigatorButton;
-            if (_form != null && v_mode.IsView())
+            if (!skip(flags.Length - 1))
+                foreach (string name in new[] { "tool首记录", "tool前记录", "tool当前记录行", "tool下记录", "tool末记录" })
+                    Items[name].Visible = ShowNavigatorButton;
+            if (_form != null && v_mode.IsView() && !v_changedOnly)
             {
                 tool保存.Enabled = false;
                 tool删除.Enabled = false;
