@@ -2,7 +2,11 @@ using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.ChanLiang;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.HuiZhongFenXi;
+using DorleNix.WinUI.ZHGL.PanCun;
 using DorleNix.WinUI.ZHGL.ShengChanChengBen;
+using DorleNix.WinUI.ZHGL.XiaoShou;
+using DorleNix.WinUI.ZHGL.YingXiangShiJian;
 
 namespace DorleNix.WinUI
 {
@@ -36,11 +40,29 @@ namespace DorleNix.WinUI
             AddItem(chengBen, "日生产成本汇总", () => new frm日生产成本汇总());
             AddItem(chengBen, "市场化工资查询", () => new frm市场化工资查询());
             AddItem(chengBen, "生产经营考核日报表", () => new frm生产经营考核日报表());
-            AddMenu("销售");
-            AddMenu("盘存");
-            AddMenu("汇总分析");
-            AddMenu("影响时间");
-            AddMenu("安全检查");
+            ToolStripMenuItem xiaoShou = AddMenu("销售");
+            AddItem(xiaoShou, "销售计划 - 月计划", () => new Frm销售计划("20"));
+            AddItem(xiaoShou, "销售计划 - 日计划", () => new Frm销售计划("30"));
+            AddItem(xiaoShou, "销售计划实际综合查询", () => new Frm销售计划实际综合查询());
+            ToolStripMenuItem panCun = AddMenu("盘存");
+            AddItem(panCun, "库存盘存 - 维护", () => new FrmYG库存盘存("维护"));
+            AddItem(panCun, "库存盘存 - 查询", () => new FrmYG库存盘存("查询"));
+            ToolStripMenuItem huiZong = AddMenu("汇总分析");
+            AddItem(huiZong, "经营日报", () => new frm经营日报());
+            AddItem(huiZong, "产销存日报", () => new frm产销存日报());
+            AddItem(huiZong, "生产日报汇总", () => new frm生产日报汇总());
+            AddItem(huiZong, "月度指标考核", () => new frm月度指标考核());
+            AddItem(huiZong, "安全汇总统计", () => new frm安全汇总统计());
+            AddItem(huiZong, "月度生产经营计划", () => new frm月度生产经营计划());
+            ToolStripMenuItem yingXiangShiJian = AddMenu("影响时间");
+            AddItem(yingXiangShiJian, "每日影响时间", () => new Frm每日影响时间_列表());
+            AddItem(yingXiangShiJian, "每日影响时间查询", () => new Frm每日影响时间_列表("查询模式"));
+            ToolStripMenuItem anQuan = AddMenu("安全检查");
+            AddItem(anQuan, "地理位置", () => new AnQuan.Frm地理位置_列表());
+            AddItem(anQuan, "项目类别", () => new AnQuan.FrmAQ项目类别_列表());
+            AddItem(anQuan, "检查项目", () => new AnQuan.FrmAQ检查项目_列表());
+            AddItem(anQuan, "检查小组", () => new AnQuan.Frm检查小组_列表());
+            AddItem(anQuan, "职工对应", () => new AnQuan.FrmAQ职工对应_列表());
         }
 
         private ToolStripMenuItem AddMenu(string v_text)

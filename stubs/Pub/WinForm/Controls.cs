@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Pub.WinForm
@@ -45,6 +46,19 @@ namespace Pub.WinForm
         public void AppendToStringList(string v_text)
         {
             if (!_choices.Contains(v_text)) _choices.Add(v_text);
+        }
+
+        /// <summary>A drop-down list box offers its choices when clicked; the one picked becomes the text.</summary>
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            if ((DropDownStyle != TextBoxDropDownStyle.DropDownList && DropDownStyle != TextBoxDropDownStyle.TextBoxDropDownStyle_DropDownList)
+                || _choices.Count == 0 || ReadOnly) return;
+            var list = new ContextMenuStrip();
+            foreach (string choice in _choices)
+                list.Items.Add(choice).Click += (s, a) => Text = ((ToolStripItem)s).Text;
+            list.Closed += (s, a) => BeginInvoke((MethodInvoker)list.Dispose);
+            list.Show(this, 0, Height);
         }
 
         public bool AllowEmpty { get; set; }
@@ -184,6 +198,16 @@ namespace Pub.WinForm
             if (row == null) return;
             ValueText = Convert.ToString(row[DataSelectForm.KeyFieldName]);
             Text = Convert.ToString(row[DataSelectForm.KeyTextFieldName]);
+            // The pick goes to the bound row at once, as it does when the box is left. Both values are
+            // taken first: Mono refreshes the box from the row as soon as one of them is written.
+            var picked = DataBindings.Cast<Binding>().Where(b => b.PropertyName == "ValueText" || b.PropertyName == "Text")
+                .Select(b => new { Binding = b, Value = b.PropertyName == "ValueText" ? ValueText : Text }).ToList();
+            foreach (var p in picked)
+            {
+                BindingManagerBase manager = p.Binding.BindingManagerBase;
+                var view = manager == null || manager.Count == 0 ? null : manager.Current as DataRowView;
+                if (view != null) view.Row[p.Binding.BindingMemberInfo.BindingField] = p.Value == "" ? (object)DBNull.Value : p.Value;
+            }
         }
     }
 
