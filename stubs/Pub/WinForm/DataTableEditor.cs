@@ -93,15 +93,23 @@ namespace Pub.WinForm
             _leavingNewRow = false;
             if (IsNewRowLine(rowIndex) && (leaving || _moving > 0 || DataSource != null && rowIndex < BindingContext[DataSource, DataMember].Count))
                 return false;
-            bool outer = _moving == 0;
-            bool done;
             _moving++;
-            try { done = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
             finally { _moving--; }
-            // Letting go of the current cell (CurrentCell = null) leaves its row, as in .NET: the row's edit
-            // ends, so the values typed into it are in the table (an untouched new row is dropped).
-            if (done && outer && columnIndex < 0) EndCurrentEdit();
-            return done;
+        }
+
+        /// <summary>
+        /// The current cell. Letting go of it (null) leaves its row, as in .NET: the row's edit ends, so the
+        /// values typed into it are in the table (an untouched new row is dropped).
+        /// </summary>
+        public new DataGridViewCell CurrentCell
+        {
+            get { return base.CurrentCell; }
+            set
+            {
+                base.CurrentCell = value;
+                if (value == null) EndCurrentEdit();
+            }
         }
 
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
@@ -119,7 +127,7 @@ namespace Pub.WinForm
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
             int column = CurrentCell == null ? 0 : CurrentCell.ColumnIndex;
-            CurrentCell = null;
+            base.CurrentCell = null;
             if (DataSource != null)
             {
                 try { BindingContext[DataSource, DataMember].EndCurrentEdit(); }
