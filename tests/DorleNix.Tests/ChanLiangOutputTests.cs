@@ -202,7 +202,7 @@ namespace DorleNix.Tests
                 Assert.Equal(new[] { "30000", "10000", "0" }, col("月计划产量"));
                 Assert.Equal(new[] { "2200", "400", "0" }, col("月实际产量"));
                 Assert.Equal(new[] { "7.33", "4", "" }, col("月完成百分比"));
-                Assert.Equal(new[] { "超产", "", "" }, Shown(grid, "完成情况分析"));
+                Assert.Equal(new[] { "完成", "未完成", "" }, Shown(grid, "完成情况分析"));
                 string totals = Ui.Find<Label>(grid, "lbl合计").Text;
                 Assert.Contains("日计划产量：1500", totals);
                 Assert.Contains("月实际产量：2600", totals);

@@ -14,7 +14,8 @@ namespace DorleNix.DataAccess.ZHGL.ChanLiang
 
         /// <summary>
         /// One row per department the user holds (用户部门): the day's plan and output, and the month's plan and
-        /// output so far up to the day, with the shares done in percent and the day's 备注 as 完成情况分析.
+        /// output so far up to the day, the shares done in percent, and as 完成情况分析 whether the day's plan
+        /// is met (完成/未完成; empty without a plan).
         /// The month is the logistics period (table 物流期间) that holds the day for v_查询方式 0 (记账日),
         /// the calendar month for 1 (自然日).
         /// </summary>
@@ -36,13 +37,12 @@ namespace DorleNix.DataAccess.ZHGL.ChanLiang
     case when t.日计划产量 <> 0 then round(t.日实际产量 * 100 / t.日计划产量, 2) end as 日完成百分比,
     t.月计划产量, t.月实际产量,
     case when t.月计划产量 <> 0 then round(t.月实际产量 * 100 / t.月计划产量, 2) end as 月完成百分比,
-    t.完成情况分析
+    case when t.日计划产量 <> 0 then case when t.日实际产量 >= t.日计划产量 then '完成' else '未完成' end end as 完成情况分析
 from (select bm.部门编码, bm.部门名称,
     coalesce((select sum(计划产量) from YG日计划产量 where 部门编码 = bm.部门编码 and 日期 = cast(@p0 as date)), 0) as 日计划产量,
     coalesce((select sum(产量) from YG日实际产量 where 部门编码 = bm.部门编码 and 日期 = cast(@p0 as date)), 0) as 日实际产量,
     coalesce((select sum(计划产量) from YG月计划产量 where 部门编码 = bm.部门编码 and 年 = @p2 and 月 = @p3), 0) as 月计划产量,
-    coalesce((select sum(产量) from YG日实际产量 where 部门编码 = bm.部门编码 and 日期 between cast(@p4 as date) and cast(@p0 as date)), 0) as 月实际产量,
-    (select 备注 from YG日实际产量 where 部门编码 = bm.部门编码 and 日期 = cast(@p0 as date)) as 完成情况分析
+    coalesce((select sum(产量) from YG日实际产量 where 部门编码 = bm.部门编码 and 日期 between cast(@p4 as date) and cast(@p0 as date)), 0) as 月实际产量
     from 部门 bm where bm.部门编码 in (select 部门编码 from 用户部门 where 用户编码 = @p1)) t
 order by t.部门编码", v_日期.Date, v_登录名, 年, 月, 开始日期);
             return ds;
