@@ -12,7 +12,7 @@ namespace Pub.WinForm
     {
         protected BindingSource dataSource = new BindingSource();
         private DataTableEditor _grid;
-        private readonly TextBox _input = new TextBox { Name = "txt输入码", Dock = DockStyle.Top };
+        private readonly TextBox _input = new InputBox { Name = "txt输入码", Dock = DockStyle.Top };
         private readonly Button _ok = new Button { Name = "btn确定", Text = "确定", DialogResult = DialogResult.OK };
         private readonly Button _cancel = new Button { Name = "btn取消", Text = "取消", DialogResult = DialogResult.Cancel };
 
@@ -27,6 +27,15 @@ namespace Pub.WinForm
             CancelButton = _cancel;
             StartPosition = FormStartPosition.CenterParent;
             _input.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { QueryData(_input.Text); e.SuppressKeyPress = true; } };
+        }
+
+        /// <summary>The search box: Enter searches again rather than choosing (the form's accept button).</summary>
+        private class InputBox : TextBox
+        {
+            protected override bool IsInputKey(Keys keyData)
+            {
+                return keyData == Keys.Enter || base.IsInputKey(keyData);
+            }
         }
 
         public string KeyFieldName { get; set; }
