@@ -9,8 +9,6 @@ using Pub;
 using Pub.SysMessage;
 using DorleNix.Sys;
 using DorleNix.Common;
-using DorleNix.WinUI.sh;
-using DorleNix.WinUI.AQA;
 
 namespace DorleNix.WinUI.ZHGL.ChanLiang
 {
@@ -166,7 +164,7 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
         {
             frm采掘产量计划卡片 f = new frm采掘产量计划卡片(___计划类别);
             f.DataSource = DataSource;
-            f.DataMode = Pub.DataMode.New;
+            f.DataMode = Pub.DataMode.AddNew;
             f.ShowDialog(this);
         }
 
