@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.ChanLiang;
 
 namespace DorleNix.WinUI
 {
@@ -29,6 +30,13 @@ namespace DorleNix.WinUI
             AddMenu("汇总分析");
             AddMenu("影响时间");
             AddMenu("安全检查");
+
+            // 产量: the mining output plans and reports, one item per period kind.
+            var caiJue = (ToolStripMenuItem)menu主菜单.Items["menu产量"];
+            foreach (string kind in new[] { "日计划", "月计划", "年计划" })
+                AddItem(caiJue, "采掘产量计划 - " + kind, () => new Frm采掘产量计划列表(kind));
+            foreach (string kind in new[] { "日汇报", "月汇报", "年汇报" })
+                AddItem(caiJue, "采掘产量汇报 - " + kind, () => new Frm采掘产量汇报列表(kind));
         }
 
         private ToolStripMenuItem AddMenu(string v_text)
