@@ -89,11 +89,14 @@ namespace DorleNix.Tests
                 Ui.Press(list, "tool修改");
                 Assert.Equal(850m, Plans("ID = @p0", _plan本队).Rows[0]["计划产量"]);
 
+                // The panel's 查询 reloads the list; the added plan then carries the user's rights.
+                Ui.Find<Button>(list, "button1").PerformClick();
+                Assert.Equal(3, plans.Count);
                 plans.Position = plans.Find("ID", added["ID"]);
                 Ui.Press(list, "tool删除");
                 Assert.Empty(Plans("部门编码 = '0102'").Rows);
                 Assert.Equal(2, plans.Count);
-                Assert.Equal(4, ui.Messages.Count + 2);
+                Assert.Equal("真的要删除当前记录吗？", ui.Messages.Last());
             }
         }
     }

@@ -111,6 +111,9 @@ namespace Pub.WinForm
                         if (b.DataSource == old) field = b.BindingMemberInfo.BindingMember;
                         else if (old.DataSource != null && b.DataSource == old.DataSource && b.BindingMemberInfo.BindingPath == old.DataMember)
                             field = b.BindingMemberInfo.BindingField;
+                        // A card bound straight to a DataSet of its own ("table.column") edits the given source's table of that name.
+                        else if (b.DataSource is DataSet && value.DataTable != null && b.BindingMemberInfo.BindingPath == value.DataTable.TableName)
+                            field = b.BindingMemberInfo.BindingField;
                         if (field == null) continue;
                         c.DataBindings.Remove(b);
                         c.DataBindings.Add(new Binding(b.PropertyName, value, field, b.FormattingEnabled, b.DataSourceUpdateMode, b.NullValue, b.FormatString));
