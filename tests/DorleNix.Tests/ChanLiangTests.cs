@@ -99,5 +99,58 @@ namespace DorleNix.Tests
                 Assert.Equal("真的要删除当前记录吗？", ui.Messages.Last());
             }
         }
+
+        [Fact]
+        public void 采掘产量汇报_月汇报_按部门查询添加修改()
+        {
+            DateTime today = DateTime.Today, last = today.AddMonths(-1);
+            Guid r1 = Guid.NewGuid();
+            Ui.Db(@"insert into YG采掘产量汇报 (ID, 部门编码, 部门名称, 类别, 日期, 年, 月, 产量) values
+(@p0, '0101', '综采一队', '月汇报', @p1, @p2, @p3, 2000),
+(gen_random_uuid(), '0102', '掘进一队', '月汇报', @p1, @p2, @p3, 1500),
+(gen_random_uuid(), '0101', '综采一队', '月汇报', @p1, @p2 - 1, @p3, 1800),
+(gen_random_uuid(), '0101', '综采一队', '日汇报', @p1, @p2, @p3, 60)", r1, today, today.Year, today.Month);
+            using (var ui = new Ui())
+            {
+                var list = ui.Open<Frm采掘产量汇报列表>("采掘产量汇报 - 月汇报");
+                BindingSource reports = Source(Ui.Find<DataTableEditor>(list, "grid数据_月汇报"));
+                Assert.Equal(2, reports.Count);
+                Pick(list, "txt部门", "zc");
+                Ui.Find<Button>(list, "button1").PerformClick();
+                Assert.Equal(r1, ((DataRowView)reports.Current)["ID"]);
+                Assert.Equal(1, reports.Count);
+
+                // A report added for last month is saved with the month picked on the card.
+                Ui.OnNext<frm采掘产量汇报卡片>(card =>
+                {
+                    Pick(card, "txt部门", "jj");
+                    Pick(card, "txt工作面", "8101");
+                    Ui.Find<TextBoxX>(card, "txt产量").Text = "3100";
+                    Ui.Find<Pub.WinForm.CommonControls.YearSelector>(card, "txt月份_年").Year = last.Year;
+                    Ui.Find<Pub.WinForm.CommonControls.MonthSelector>(card, "txt月份_月").Month = last.Month;
+                    Ui.Press(card, "tool保存");
+                });
+                Ui.Press(list, "tool添加");
+                DataRow added = Ui.Rows("select * from YG采掘产量汇报 where 产量 = 3100").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "0102", "月汇报", last.Year, last.Month, _face8101, "8101工作面" },
+                    new[] { added["部门编码"], added["类别"], added["年"], added["月"], added["采掘工作面ID"], added["采掘工作面名称"] });
+
+                reports.Position = reports.Find("ID", r1);
+                Ui.OnNext<frm采掘产量汇报卡片>(card =>
+                {
+                    Ui.Find<TextBoxX>(card, "txt产量").Text = "2100";
+                    Ui.Press(card, "tool保存");
+                });
+                Ui.Press(list, "tool修改");
+                Assert.Equal(2100m, Ui.Rows("select 产量 from YG采掘产量汇报 where ID = @p0", r1).Rows[0][0]);
+
+                // From last month on, every department: this month's two reports and the one added.
+                Ui.Find<DataSelector>(list, "txt部门").ValueText = "";
+                Ui.Find<DateTimePickerX>(list, "txt开始日期").Value = last;
+                Ui.Find<Button>(list, "button1").PerformClick();
+                Assert.Equal(3, reports.Count);
+                Assert.Empty(ui.Messages);
+            }
+        }
     }
 }

@@ -43,6 +43,7 @@ namespace Pub.WinForm
         protected DataFormBindingSource dataSource = new DataFormBindingSource();
         private DataToolSctrip _toolStrip;
         private bool _loaded;
+        private DataRow _currentRow;
         private DataRow _newRow;
         internal readonly List<ValidateRule> Rules = new List<ValidateRule>();
 
@@ -343,6 +344,7 @@ namespace Pub.WinForm
                 _newRow = CurrentDataRow;
             }
             _loaded = true;
+            _currentRow = CurrentDataRow;
             Raise(Current);
             if (_toolStrip != null) _toolStrip.ApplyMode(DataMode);
             foreach (DataToolSctrip other in AllControls(this).OfType<DataToolSctrip>().Where(t => t != _toolStrip).ToList())
@@ -364,9 +366,12 @@ namespace Pub.WinForm
             base.OnFormClosed(e);
         }
 
+        /// <summary>Current is raised when another row becomes current, not when the current row is only committed.</summary>
         private void dataSource_CurrentChanged(object sender, EventArgs e)
         {
-            if (_loaded) Raise(Current);
+            if (!_loaded || CurrentDataRow == _currentRow) return;
+            _currentRow = CurrentDataRow;
+            Raise(Current);
         }
     }
 
