@@ -44,6 +44,64 @@ namespace DorleNix.Tests
             return Ui.Rows("select * from YG采掘产量计划 where " + v_where, v_values);
         }
 
+        /// <summary>Saves a quota-detail grid of (行ID, 成本项目, 数量, 金额) rows as the work face's quota row of the department.</summary>
+        private static void Quota(Guid v_face, string v_部门编码, int v_序号, string v_定额ID, params object[][] v_rows)
+        {
+            var table = new DataTable("定额明细");
+            table.Columns.Add("定额ID");
+            table.Columns.Add("行ID");
+            table.Columns.Add("成本项目");
+            table.Columns.Add("数量");
+            table.Columns.Add("金额", typeof(decimal));
+            foreach (object[] r in v_rows) table.Rows.Add(new[] { v_定额ID }.Concat(r).ToArray());
+            using (var grid = new DataTableEditor { DataSource = table })
+                Ui.Db("insert into YG采掘工作面定额 values (gen_random_uuid(), @p0, @p1, '定额明细_状态', @p2, @p3)",
+                    v_face, v_部门编码, v_序号, grid.ExportState(table.Select()));
+        }
+
+        [Fact]
+        public void 成本汇总_按计划产量折算_按成本项目和定额合计()
+        {
+            Ui.Db("insert into YG成本类别 values ('01', '材料费', '材料'), ('02', '电费', '动力'), ('03', '人工费', '人工')");
+            Ui.Db("insert into DE定额目录 values ('DE01', '综采定额'), ('DE02', '掘进定额')");
+            Quota(_face8101, "0101", 1, "DE01", new object[] { "1", "材料费", "0.5", 10m }, new object[] { "2", "电费", "1", 5m });
+            Quota(_face8101, "0101", 2, "DE02", new object[] { "1", "材料费", "9", 999m });
+            Quota(_face8102, "0102", 1, "DE01", new object[] { "1", "材料费", "0.25", 8m }, new object[] { "3", "人工费", "", 20m });
+            Ui.Db(@"insert into YG采掘产量计划 (ID, 部门编码, 部门名称, 计划类别, 计划日期, 计划产量, 采掘工作面ID) values
+(@p0, '0101', '综采一队', '日计划', localtimestamp, 2, @p2),
+(@p1, '0102', '掘进一队', '日计划', localtimestamp, 3, @p3)", _plan本队, _plan他队, _face8101, _face8102);
+            using (var ui = new Ui())
+            {
+                var list = ui.Open<Frm采掘产量计划列表>("采掘产量计划 - 日计划");
+                Func<frm成本汇总, decimal[]> amounts = f => Ui.Find<DataTableEditor>(f, "grid成本汇总").CurrentList
+                    .Cast<DataRowView>().Select(r => (decimal)r["金额"]).ToArray();
+                decimal[] all = null, current = null;
+                string[] captions = null;
+                DataTable detail = null;
+                Ui.OnNext<frm成本汇总>(f =>
+                {
+                    all = amounts(f);
+                    var panels = Ui.Find<Panel>(f, "pan定额汇总").Controls.OfType<DropDownPanel>().ToList();
+                    captions = panels.Select(p => p.Caption).ToArray();
+                    detail = panels[0].Controls.OfType<DataTableEditor>().Single().CurrentDataTable;
+                    f.Close();
+                });
+                Ui.Find<Button>(list, "btn统计全部成本").PerformClick();
+                // 材料费 10×2 + 8×3, 电费 5×2, 人工费 20×3; the two DE01 grids merge by 行ID.
+                Assert.Equal(new[] { 44m, 10m, 60m }, all);
+                Assert.Equal(new[] { "综采定额" }, captions);
+                Assert.Equal(new[] { "1:44", "2:10", "3:60" }, detail.Rows.Cast<DataRow>().Select(r => r["行ID"] + ":" + ((decimal)r["金额"]).ToString("0.##")).ToArray());
+                Assert.Equal("2", detail.Rows[1]["数量"]);
+
+                BindingSource plans = Source(Ui.Find<DataTableEditor>(list, "grid数据_日计划"));
+                plans.Position = plans.Find("ID", _plan他队);
+                Ui.OnNext<frm成本汇总>(f => { current = amounts(f); f.Close(); });
+                Ui.Find<Button>(list, "btn统计当前成本").PerformClick();
+                Assert.Equal(new[] { 24m, 0m, 60m }, current);
+                Assert.Empty(ui.Messages);
+            }
+        }
+
         [Fact]
         public void 采掘产量计划_日计划_查询添加修改删除()
         {

@@ -71,6 +71,17 @@ namespace Pub.WinForm
                     row.CancelEdit();
         }
 
+        protected override DataGridViewColumnCollection CreateColumnsInstance()
+        {
+            return new DataTableEditorColumnCollection(this);
+        }
+
+        /// <summary>The grid's columns (the collection Mono's DataGridView holds, with GetLastColumn working).</summary>
+        public new DataTableEditorColumnCollection Columns
+        {
+            get { return (DataTableEditorColumnCollection)base.Columns; }
+        }
+
         protected override void OnDataSourceChanged(System.EventArgs e)
         {
             if (Columns.Count > 0) AutoGenerateColumns = false;
@@ -287,6 +298,19 @@ namespace Pub.WinForm
                 });
             }
             DataSource = table;
+        }
+    }
+
+    /// <summary>The columns of a DataTableEditor. Mono leaves GetLastColumn unwritten (it returns null); here it finds the column.</summary>
+    public class DataTableEditorColumnCollection : DataGridViewColumnCollection
+    {
+        public DataTableEditorColumnCollection(DataGridView v_grid) : base(v_grid) { }
+
+        /// <summary>The column last in display order whose state has every include flag and no exclude flag.</summary>
+        public new DataGridViewColumn GetLastColumn(DataGridViewElementStates v_include, DataGridViewElementStates v_exclude)
+        {
+            return this.Cast<DataGridViewColumn>().Where(c => (c.State & v_include) == v_include && (c.State & v_exclude) == 0)
+                .OrderBy(c => c.DisplayIndex).LastOrDefault();
         }
     }
 
