@@ -210,5 +210,36 @@ namespace DorleNix.Tests
                 Assert.Empty(ui.Messages);
             }
         }
+
+        [Fact]
+        public void 采掘产量卡片_缺部门不保存_删除列表中唯一一行()
+        {
+            Ui.Db("insert into YG采掘产量计划 (ID, 部门编码, 部门名称, 计划类别, 计划年, 计划产量) values (@p0, '0101', '综采一队', '年计划', @p1, 5)", _plan本队, DateTime.Today.Year);
+            Ui.Db("insert into YG采掘产量汇报 (ID, 部门编码, 部门名称, 类别, 年, 产量) values (gen_random_uuid(), '0101', '综采一队', '年汇报', @p0, 5)", DateTime.Today.Year);
+            using (var ui = new Ui())
+            {
+                var plans = ui.Open<Frm采掘产量计划列表>("采掘产量计划 - 年计划");
+                Ui.OnNext<frm采掘产量计划卡片>(card =>
+                {
+                    Ui.Find<TextBoxX>(card, "txt产量").Text = "10";
+                    Ui.Press(card, "tool保存");
+                    card.Close();
+                });
+                Ui.Press(plans, "tool添加");
+                Assert.Equal(new[] { "保存：部门不能为空！" }, ui.Messages);
+                Assert.Equal(1, Ui.Rows("select * from YG采掘产量计划").Rows.Count);
+
+                // The card deletes the last row the list holds, and closes.
+                var grid = Ui.Find<DataTableEditor>(plans, "grid数据_年计划");
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Ui.Press(plans, "tool删除");
+                Assert.Empty(Ui.Rows("select * from YG采掘产量计划").Rows);
+                var reports = ui.Open<Frm采掘产量汇报列表>("采掘产量汇报 - 年汇报");
+                Ui.Press(reports, "tool删除");
+                Assert.Empty(Ui.Rows("select * from YG采掘产量汇报").Rows);
+                Assert.Equal(new[] { "保存：部门不能为空！", "真的要删除当前记录吗？", "真的要删除当前记录吗？" }, ui.Messages);
+                Assert.Empty(Application.OpenForms.OfType<DataForm>().Where(f => f.Modal));
+            }
+        }
     }
 }

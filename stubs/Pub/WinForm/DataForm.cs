@@ -366,12 +366,15 @@ namespace Pub.WinForm
             base.OnFormClosed(e);
         }
 
-        /// <summary>Current is raised when another row becomes current, not when the current row is only committed.</summary>
+        /// <summary>
+        /// Current is raised when another row becomes current, not when the current row is only
+        /// committed, nor when no row is left.
+        /// </summary>
         private void dataSource_CurrentChanged(object sender, EventArgs e)
         {
             if (!_loaded || CurrentDataRow == _currentRow) return;
             _currentRow = CurrentDataRow;
-            Raise(Current);
+            if (_currentRow != null) Raise(Current);
         }
     }
 

@@ -205,7 +205,7 @@ where yhbm.用户编码='" + fnSql转义(Pub.WinForm.State.CurrentUser.登录名
                     // The update and the commit share one transaction. Any exception rolls it back
                     // and is rethrown, so fa提交保存数据 is never reached.
                     v_da.DataBase.beginTran();
-                    if (this.DataMode == Pub.DataMode.Edit)
+                    if (this.DataMode == Pub.DataMode.Delete)
                     {
                        v_da.fn更新YG采掘产量汇报(this.DataSource.DataTable.DataSet as DataYG采掘产量汇报, false);
                     }

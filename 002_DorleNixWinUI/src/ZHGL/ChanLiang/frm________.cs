@@ -252,10 +252,10 @@ where yhbm.用户编码='" + l_登录名 + @"' and bm.拼音 like '%@1%'", "部�
                 {
                     dao.DataBase.beginTran();
 
-                    // In Query mode the DataSet is written as it stands, with no period copy and
+                    // In Delete mode the DataSet is written as it stands, with no period copy and
                     // no validation. The delete path relies on this to push a row already marked
                     // deleted.
-                    if (this.DataMode == DataMode.Query)
+                    if (this.DataMode == DataMode.Delete)
                     {
                         dao.fn更新YG采掘产量计划(this.DataSource.DataTable.DataSet as DorleNix.Common.ZHGL.ChanLiang.DataYG采掘产量计划, false);
                     }
