@@ -76,11 +76,12 @@ namespace DorleNix.Tests
                 Func<frm成本汇总, decimal[]> amounts = f => Ui.Find<DataTableEditor>(f, "grid成本汇总").CurrentList
                     .Cast<DataRowView>().Select(r => (decimal)r["金额"]).ToArray();
                 decimal[] all = null, current = null;
-                string[] captions = null;
+                string[] captions = null, headers = null;
                 DataTable detail = null;
                 Ui.OnNext<frm成本汇总>(f =>
                 {
                     all = amounts(f);
+                    headers = Ui.Find<DataTableEditor>(f, "grid成本汇总").Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
                     var panels = Ui.Find<Panel>(f, "pan定额汇总").Controls.OfType<DropDownPanel>().ToList();
                     captions = panels.Select(p => p.Caption).ToArray();
                     detail = panels[0].Controls.OfType<DataTableEditor>().Single().CurrentDataTable;
@@ -89,6 +90,7 @@ namespace DorleNix.Tests
                 Ui.Find<Button>(list, "btn统计全部成本").PerformClick();
                 // 材料费 10×2 + 8×3, 电费 5×2, 人工费 20×3; the two DE01 grids merge by 行ID.
                 Assert.Equal(new[] { 44m, 10m, 60m }, all);
+                Assert.Equal(new[] { "编码", "类别", "名称", "金额" }, headers);
                 Assert.Equal(new[] { "综采定额" }, captions);
                 Assert.Equal(new[] { "1:44", "2:10", "3:60" }, detail.Rows.Cast<DataRow>().Select(r => r["行ID"] + ":" + ((decimal)r["金额"]).ToString("0.##")).ToArray());
                 Assert.Equal("2", detail.Rows[1]["数量"]);

@@ -82,9 +82,22 @@ namespace Pub.WinForm
             get { return (DataTableEditorColumnCollection)base.Columns; }
         }
 
+        private bool _ownColumns;
+
+        /// <summary>Columns added while no data source is set are the grid's own (designer) columns.</summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (DataSource == null) _ownColumns = true;
+            base.OnColumnAdded(e);
+        }
+
+        /// <summary>
+        /// A grid with columns of its own keeps them; the columns of a grid without are generated again
+        /// from each data source.
+        /// </summary>
         protected override void OnDataSourceChanged(System.EventArgs e)
         {
-            if (Columns.Count > 0) AutoGenerateColumns = false;
+            if (_ownColumns) AutoGenerateColumns = false;
             base.OnDataSourceChanged(e);
         }
 
