@@ -76,6 +76,13 @@ namespace Pub.WinForm
             return new DataTableEditorColumnCollection(this);
         }
 
+        /// <summary>A grid without columns shows its background: Mono's grid fails to paint one whose area is small.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Columns.Count == 0) { e.Graphics.Clear(BackgroundColor); return; }
+            base.OnPaint(e);
+        }
+
         /// <summary>The grid's columns (the collection Mono's DataGridView holds, with GetLastColumn working).</summary>
         public new DataTableEditorColumnCollection Columns
         {
