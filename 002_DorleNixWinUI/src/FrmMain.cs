@@ -6,6 +6,7 @@ using DorleNix.WinUI.ZHGL.HuiZhongFenXi;
 using DorleNix.WinUI.ZHGL.PanCun;
 using DorleNix.WinUI.ZHGL.ShengChanChengBen;
 using DorleNix.WinUI.ZHGL.XiaoShou;
+using DorleNix.WinUI.ZHGL.YingXiangShiJian;
 
 namespace DorleNix.WinUI
 {
@@ -48,7 +49,9 @@ namespace DorleNix.WinUI
             AddItem(huiZong, "月度指标考核", () => new frm月度指标考核());
             AddItem(huiZong, "安全汇总统计", () => new frm安全汇总统计());
             AddItem(huiZong, "月度生产经营计划", () => new frm月度生产经营计划());
-            AddMenu("影响时间");
+            ToolStripMenuItem yingXiangShiJian = AddMenu("影响时间");
+            AddItem(yingXiangShiJian, "每日影响时间", () => new Frm每日影响时间_列表());
+            AddItem(yingXiangShiJian, "每日影响时间查询", () => new Frm每日影响时间_列表("查询模式"));
             ToolStripMenuItem anQuan = AddMenu("安全检查");
             AddItem(anQuan, "地理位置", () => new AnQuan.Frm地理位置_列表());
             AddItem(anQuan, "项目类别", () => new AnQuan.FrmAQ项目类别_列表());

@@ -143,7 +143,8 @@ namespace Pub.WinForm
             for (int i = 0; i < _actions.Length; i++)
             {
                 if (skip(i)) continue;
-                bool handled = i < 6 && AutoSetItemVisible && _form != null ? _form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null : flags[i];
+                // A flag the form changed as it initialised decides, whatever the form handles.
+                bool handled = i < 6 && AutoSetItemVisible && _form != null && !v_changedOnly ? _form.HasHandler(_actions[i]) || ClickEvent(_actions[i]) != null : flags[i];
                 Items["tool" + _actions[i]].Visible = handled;
             }
             for (int i = 0; i < _reportActions.Length; i++)
@@ -161,6 +162,7 @@ namespace Pub.WinForm
             {
                 tool保存.Enabled = false;
                 tool删除.Enabled = false;
+                Items["tool保存并新增"].Enabled = false;
             }
         }
     }
