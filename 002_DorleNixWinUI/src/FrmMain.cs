@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.JiChu;
+using DorleNix.WinUI.ZHGL.ChanLiang;
 using DorleNix.WinUI.ZHGL.HuiZhongFenXi;
 using DorleNix.WinUI.ZHGL.PanCun;
 using DorleNix.WinUI.ZHGL.ShengChanChengBen;
@@ -57,6 +58,13 @@ namespace DorleNix.WinUI
             AddItem(anQuan, "检查项目", () => new AnQuan.FrmAQ检查项目_列表());
             AddItem(anQuan, "检查小组", () => new AnQuan.Frm检查小组_列表());
             AddItem(anQuan, "职工对应", () => new AnQuan.FrmAQ职工对应_列表());
+
+            // 产量: the mining output plans and reports, one item per period kind.
+            var caiJue = (ToolStripMenuItem)menu主菜单.Items["menu产量"];
+            foreach (string kind in new[] { "日计划", "月计划", "年计划" })
+                AddItem(caiJue, "采掘产量计划 - " + kind, () => new Frm采掘产量计划列表(kind));
+            foreach (string kind in new[] { "日汇报", "月汇报", "年汇报" })
+                AddItem(caiJue, "采掘产量汇报 - " + kind, () => new Frm采掘产量汇报列表(kind));
         }
 
         private ToolStripMenuItem AddMenu(string v_text)

@@ -71,6 +71,24 @@ namespace Pub.WinForm
                     row.CancelEdit();
         }
 
+        protected override DataGridViewColumnCollection CreateColumnsInstance()
+        {
+            return new DataTableEditorColumnCollection(this);
+        }
+
+        /// <summary>A grid without columns shows its background: Mono's grid fails to paint one whose area is small.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Columns.Count == 0) { e.Graphics.Clear(BackgroundColor); return; }
+            base.OnPaint(e);
+        }
+
+        /// <summary>The grid's columns (the collection Mono's DataGridView holds, with GetLastColumn working).</summary>
+        public new DataTableEditorColumnCollection Columns
+        {
+            get { return (DataTableEditorColumnCollection)base.Columns; }
+        }
+
         // Mono's grid keeps its new-row line in this private field.
         private static readonly System.Reflection.FieldInfo _newRowLine = typeof(DataGridView).GetField("editing_row", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         private bool _leavingNewRow;
@@ -377,6 +395,19 @@ namespace Pub.WinForm
                 });
             }
             DataSource = table;
+        }
+    }
+
+    /// <summary>The columns of a DataTableEditor. Mono leaves GetLastColumn unwritten (it returns null); here it finds the column.</summary>
+    public class DataTableEditorColumnCollection : DataGridViewColumnCollection
+    {
+        public DataTableEditorColumnCollection(DataGridView v_grid) : base(v_grid) { }
+
+        /// <summary>The column last in display order whose state has every include flag and no exclude flag.</summary>
+        public new DataGridViewColumn GetLastColumn(DataGridViewElementStates v_include, DataGridViewElementStates v_exclude)
+        {
+            return this.Cast<DataGridViewColumn>().Where(c => (c.State & v_include) == v_include && (c.State & v_exclude) == 0)
+                .OrderBy(c => c.DisplayIndex).LastOrDefault();
         }
     }
 
