@@ -43,6 +43,7 @@ namespace Pub.WinForm
         protected DataFormBindingSource dataSource = new DataFormBindingSource();
         private DataToolSctrip _toolStrip;
         private bool _loaded;
+        private DataRow _currentRow;
         private DataRow _newRow;
         internal readonly List<ValidateRule> Rules = new List<ValidateRule>();
 
@@ -110,6 +111,9 @@ namespace Pub.WinForm
                         string field = null;
                         if (b.DataSource == old) field = b.BindingMemberInfo.BindingMember;
                         else if (old.DataSource != null && b.DataSource == old.DataSource && b.BindingMemberInfo.BindingPath == old.DataMember)
+                            field = b.BindingMemberInfo.BindingField;
+                        // A card bound straight to a DataSet of its own ("table.column") edits the given source's table of that name.
+                        else if (b.DataSource is DataSet && value.DataTable != null && b.BindingMemberInfo.BindingPath == value.DataTable.TableName)
                             field = b.BindingMemberInfo.BindingField;
                         if (field == null) continue;
                         c.DataBindings.Remove(b);
@@ -363,6 +367,7 @@ namespace Pub.WinForm
                 _newRow = CurrentDataRow;
             }
             _loaded = true;
+            _currentRow = CurrentDataRow;
             Raise(Current);
         }
 
@@ -409,9 +414,15 @@ namespace Pub.WinForm
             base.OnFormClosed(e);
         }
 
+        /// <summary>
+        /// Current is raised when another row becomes current, not when the current row is only
+        /// committed, nor when no row is left.
+        /// </summary>
         private void dataSource_CurrentChanged(object sender, EventArgs e)
         {
-            if (_loaded) Raise(Current);
+            if (!_loaded || CurrentDataRow == _currentRow) return;
+            _currentRow = CurrentDataRow;
+            if (_currentRow != null) Raise(Current);
         }
     }
 
