@@ -17,6 +17,8 @@ namespace DorleNix.WinUI
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             State.CurrentUser = new UserInfo(ConfigurationManager.AppSettings["登录名"]);
+            // An error no screen handles is shown, and the program stays up.
+            Application.ThreadException += (s, e) => Pub.ExceptionPolicy.ShowMessage("错误", e.Exception);
             Application.Run(new FrmMain());
         }
     }

@@ -134,6 +134,29 @@ namespace DorleNix.Tests
         }
 
         [Fact]
+        public void 生产成本类别_重复编码给出消息_表格仍可改正后保存一次()
+        {
+            using (var ui = new Ui())
+            {
+                var form = ui.Open<Frm生产成本类别>("生产成本类别");
+                var grid = Ui.Find<DataTableEditor>(form, "grid成本明细");
+                Ui.Type(grid, grid.NewRowIndex, 0, "01", "电费", "动力");
+                Assert.StartsWith("数据：", ui.Messages.Single());
+                Ui.Press(form, "tool保存");
+                Assert.StartsWith("保存：", ui.Messages[1]);
+                Assert.False(form.IsDisposed);
+                Assert.Equal(1, Ui.Rows("select * from YG成本类别 where 编码 = '01'").Rows.Count);
+
+                Ui.Type(grid, 1, 0, "02");
+                Ui.Press(form, "tool保存");
+                Assert.Equal("保存成功！", ui.Messages.Last());
+                DataTable saved = Ui.Rows("select 编码, 名称, 类别 from YG成本类别 order by 编码");
+                Assert.Equal(new object[] { "02", "电费", "动力" }, saved.Rows[1].ItemArray);
+                Assert.Equal(2, saved.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void 生产成本类别_必填规则与写库失败都不保存()
         {
             using (var ui = new Ui())

@@ -253,8 +253,8 @@ namespace Pub.WinForm
 
         /// <summary>
         /// Ends the edits, raises BeforeDataValidating, checks the validation rules of the form and its
-        /// grids, raises BeforeDataSave, then DataSaving. A broken rule, a cancel or an exception stops
-        /// the save; a card saved in full closes.
+        /// grids, raises BeforeDataSave, then DataSaving. A row that cannot be ended, a broken rule, a cancel
+        /// or an exception stops the save with a message; a card saved in full closes.
         /// </summary>
         public void Save()
         {
@@ -278,17 +278,26 @@ namespace Pub.WinForm
         /// <summary>The save sequence; true when the rows were saved.</summary>
         private bool SaveCore(bool v_close)
         {
-            foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>())
+            try
             {
-                grid.EndEdit();
-                grid.CancelBlankNewRow();
+                foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>())
+                {
+                    grid.EndEdit();
+                    grid.CancelBlankNewRow();
+                }
+                // Mono neither validates a form nor pulls bound values on EndEdit: the values are written here.
+                if (dataSource.Current != null)
+                    foreach (Control c in AllControls(this))
+                        foreach (Binding b in c.DataBindings)
+                            if (b.DataSource == dataSource) b.WriteValue();
+                dataSource.EndEdit();
             }
-            // Mono neither validates a form nor pulls bound values on EndEdit: the values are written here.
-            if (dataSource.Current != null)
-                foreach (Control c in AllControls(this))
-                    foreach (Binding b in c.DataBindings)
-                        if (b.DataSource == dataSource) b.WriteValue();
-            dataSource.EndEdit();
+            catch (Exception ex)
+            {
+                // A row that cannot be ended (a duplicate key, …) stays as typed, to be corrected.
+                ExceptionPolicy.ShowMessage(this, "保存", ex);
+                return false;
+            }
             if (!RaiseCancelable(BeforeDataValidating, "验证")) return false;
             string error = Rules.Select(r => r.Check(dataSource.DataTable)).FirstOrDefault(m => m != null)
                 ?? AllControls(this).OfType<DataTableEditor>().SelectMany(g => g.Rules.Select(r => r.Check(g.CurrentDataTable))).FirstOrDefault(m => m != null);

@@ -93,6 +93,8 @@ namespace Pub.WinForm
         private static readonly System.Reflection.FieldInfo _newRowLine = typeof(DataGridView).GetField("editing_row", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         private bool _leavingNewRow;
         private int _moving;
+        // The row left could not be ended: the move onto the new-row line is refused.
+        private bool _rowKept;
 
         private bool IsNewRowLine(int v_row)
         {
@@ -112,8 +114,8 @@ namespace Pub.WinForm
             if (IsNewRowLine(rowIndex) && (leaving || _moving > 0 || DataSource != null && rowIndex < BindingContext[DataSource, DataMember].Count))
                 return false;
             _moving++;
-            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
-            finally { _moving--; }
+            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick) && !_rowKept; }
+            finally { _moving--; _rowKept = false; }
         }
 
         /// <summary>
@@ -138,9 +140,9 @@ namespace Pub.WinForm
         }
 
         /// <summary>
-        /// The user enters the new-row line: the row left is ended first (an error keeps the user on it), and
-        /// the current cell let go, as Mono's grid would otherwise cancel that row's edits while it swaps the
-        /// line for a real row; the new row then takes the column the user chose.
+        /// The user enters the new-row line: the row left is ended first (an error is shown and keeps the user
+        /// on that row, to correct it), and the current cell let go, as Mono's grid would otherwise cancel that
+        /// row's edits while it swaps the line for a real row; the new row then takes the column the user chose.
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
@@ -148,10 +150,13 @@ namespace Pub.WinForm
             base.CurrentCell = null;
             if (DataSource != null)
             {
-                try { BindingContext[DataSource, DataMember].EndCurrentEdit(); }
+                BindingManagerBase manager = BindingContext[DataSource, DataMember];
+                try { manager.EndCurrentEdit(); }
                 catch (System.Exception ex)
                 {
                     ExceptionPolicy.ShowMessage(FindForm(), "数据", ex);
+                    base.CurrentCell = this[column, manager.Position];
+                    _rowKept = true;
                     return;
                 }
             }
