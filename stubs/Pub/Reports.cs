@@ -77,8 +77,8 @@ namespace Pub.PrinterEx.RdlcReport
         private readonly List<KeyValuePair<string, string>> _parameters = new List<KeyValuePair<string, string>>();
         private readonly List<KeyValuePair<string, DataTable>> _tables = new List<KeyValuePair<string, DataTable>>();
 
-        /// <summary>The file the last preview or print of any report was written to.</summary>
-        public static string LastFile { get; private set; }
+        /// <summary>The file the last preview or print of any report (or of a grid) was written to.</summary>
+        public static string LastFile { get; internal set; }
 
         public string ReportName { get; set; }
         public string ReportPath { get; set; }

@@ -93,6 +93,8 @@ insert into YG安全隐患 (隐患类别, 发现日期, 整改期限) values ('�
                 Ui.Find<Button>(form, "btn查询").PerformClick();
                 Assert.Equal(new[] { "二矿", "三矿" }, Source(form).Cast<DataRowView>().Select(r => (string)r["单位名称"]).ToArray());
                 Assert.Equal(12.5m, Row(form, "二矿")["年度_完成计划率"]);
+                Ui.Press(form, "tool下记录");
+                Assert.Equal(1, Source(form).Position);
             }
         }
 

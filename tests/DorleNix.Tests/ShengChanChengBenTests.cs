@@ -70,6 +70,18 @@ namespace DorleNix.Tests
                 Assert.Equal(new object[] { "02", "工资", 35.5m, "三月电费", "tester" }, saved.Rows[1].ItemArray);
                 // One amount entered keeps the blank rows too.
                 Assert.Equal(3, saved.Rows.Count);
+
+                // The totals line sums the rows shown, after a query of another day too.
+                Label totals = Ui.Find<Label>(grid, "lbl合计");
+                Assert.Contains("成本金额：155.5", totals.Text);
+                Ui.OnNext<Frm查询条件>(dlg =>
+                {
+                    Ui.Find<DateTextBox>(dlg, "txt日期").Text = "2026-03-11";
+                    Ui.Find<Button>(dlg, "btn确定").PerformClick();
+                });
+                Ui.Press(form, "tool查询");
+                Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value }, Column(grid, "成本金额"));
+                Assert.Equal("合计    成本金额：0", totals.Text);
             }
         }
 

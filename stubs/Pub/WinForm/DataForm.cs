@@ -202,13 +202,22 @@ namespace Pub.WinForm
                     break;
                 case "关闭": Close(); break;
                 case "保存并新增": SaveAndAddNew(); break;
-                case "打印": Raise(Printing); break;
-                case "打印预览": Raise(PrintPreviewing); break;
+                case "打印":
+                case "打印预览":
+                    // A screen that does not print itself prints its grid, as 导出 exports it.
+                    EventHandler print = v_action == "打印" ? Printing : PrintPreviewing;
+                    if (print != null) Raise(print);
+                    else if (MainGrid != null) PrinterEx.RdlcReport.Report.LastFile = MainGrid.WriteList(v_action == "打印" ? "打印" : "预览");
+                    break;
                 case "导出":
-                    DataTableEditor grid = DetailEditor ?? AllControls(this).OfType<DataTableEditor>().FirstOrDefault();
-                    if (grid != null) grid.fnExecuteExportExcel();
+                    if (MainGrid != null) MainGrid.fnExecuteExportExcel();
                     break;
             }
+        }
+
+        private DataTableEditor MainGrid
+        {
+            get { return DetailEditor ?? AllControls(this).OfType<DataTableEditor>().FirstOrDefault(); }
         }
 
         public void Edit()

@@ -47,10 +47,14 @@ namespace Pub.WinForm
             HasSetColumnsFormat = true;
         }
 
-        /// <summary>Applies the layout that is set again; the grid keeps its columns.</summary>
+        /// <summary>
+        /// Applies the layout that is set again; the grid keeps its columns. The repaint is left to the next
+        /// paint, so that headers the screen renames next show their new text (Mono repaints no header whose
+        /// text changes).
+        /// </summary>
         public void ReSetColumnsFormat(bool v_refresh)
         {
-            if (v_refresh) Refresh();
+            if (v_refresh) Invalidate();
         }
 
         public void AddStringValidateRule(bool v_allowEmpty, string v_column, string v_caption, int v_minLength, int v_maxLength, bool v_flag)
@@ -176,13 +180,15 @@ namespace Pub.WinForm
 
         /// <summary>
         /// A DataView reports a row added through AddNew a second time when the row is ended; Mono's grid
-        /// takes it for one more row, which is taken out again.
+        /// takes it for one more row, which is taken out again. The totals row follows the rows listed, also
+        /// when the table is cleared and refilled (Mono then raises no DataBindingComplete).
         /// </summary>
         private void manager_ListChanged(object sender, System.ComponentModel.ListChangedEventArgs e)
         {
             int last = Rows.Count - 1 - (IsNewRowLine(Rows.Count - 1) ? 1 : 0);
             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && last >= ((CurrencyManager)sender).Count && !Rows.SharedRow(last).IsNewRow)
                 Rows.Remove(Rows.SharedRow(last));
+            ShowTotals();
         }
 
         /// <summary>The columns the grid generated from its data (those it had from the designer aside).</summary>
@@ -326,6 +332,7 @@ namespace Pub.WinForm
         public void ClearDataSource()
         {
             DataSource = null;
+            ShowTotals();
         }
 
         /// <summary>The header levels above the column headers; equal neighbours form one merged caption.</summary>
@@ -400,13 +407,26 @@ namespace Pub.WinForm
             ShowTotals();
         }
 
+        /// <summary>The totals row stays at the foot of the grid as the grid is resized.</summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            ShowTotals();
+        }
+
         /// <summary>Exports the listed rows; Excel is a device: the rows are written as text under the temp folder.</summary>
         public void fnExecuteExportExcel()
+        {
+            ExcelHelper.LastFile = WriteList("导出");
+        }
+
+        /// <summary>Writes the listed rows as text under the temp folder (导出, 打印 or 预览: all devices); returns the file.</summary>
+        internal string WriteList(string v_kind)
         {
             DataView view = CurrentList;
             var tables = new Dictionary<string, DataTable>();
             if (view != null) tables.Add(Name, view.ToTable());
-            ExcelHelper.LastFile = PrinterEx.ReportPath.Write(null, "导出", Name, new Dictionary<string, string>(), tables);
+            return PrinterEx.ReportPath.Write(null, v_kind, Name, new Dictionary<string, string>(), tables);
         }
 
         /// <summary>

@@ -79,9 +79,14 @@ namespace Pub.WinForm
             Items.Add(item);
         }
 
+        /// <summary>The binding source navigated: p_BindingSource, or that of the form the toolbar stands on.</summary>
         private BindingSource Source
         {
-            get { return p_BindingSource ?? (_form == null ? null : _form.DataSource); }
+            get
+            {
+                DataForm form = _form ?? FindForm() as DataForm;
+                return p_BindingSource ?? (form == null ? null : form.DataSource);
+            }
         }
 
         internal DataForm Form
