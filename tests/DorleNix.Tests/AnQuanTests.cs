@@ -161,7 +161,32 @@ namespace DorleNix.Tests
 
                 Ui.Press(form, "toolbtn表格视图");
                 Assert.False(form.Controls.OfType<DataToolSctrip>().Single().tool保存.Enabled);
-                Assert.Equal(4, Source(Ui.Find<DataTableEditor>(form, "dataTableEditor1")).Count);
+                var grid = Ui.Find<DataTableEditor>(form, "dataTableEditor1");
+                Assert.Equal(4, Source(grid).Count);
+                Assert.True(grid.Visible && !tree.Visible);
+                Ui.Press(form, "toolbtn树形视图");
+                Assert.True(tree.Visible && !grid.Visible);
+            }
+        }
+
+        [Fact]
+        public void 地理位置_删除有下邻的末级_其余各行不变()
+        {
+            Ui.Db(@"insert into AQ地理位置 (ID, 编码, 位置, 输入码, 查询码, 拼音, 级别, 上级, 末级, 序号) values
+                (4, '0102', '东二采区', 'DECQ', '0102,东二采区,DECQ', 'DECQ', 2, '01', 1, 2)");
+            const string others = "select ID, 编码, 位置, 查询码, 末级 from AQ地理位置 where 编码 <> '0101' order by ID";
+            string[] before = Ui.Rows(others).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+            using (var ui = new Ui())
+            {
+                var form = ui.Open<Frm地理位置_列表>("地理位置");
+                var tree = Ui.Find<DataTreeView>(form, "tree地理位置");
+                Select(tree, "0101");
+                Ui.Press(form, "toolbtn删除");
+                Ui.Press(form, "toolbtn保存");
+                Assert.Equal(new[] { "确定要删除‘东一采区’吗？", "保存成功！" }, ui.Messages);
+                Assert.Equal("东二采区", Ui.Find<TextBoxX>(form, "txt位置").Text);
+                Assert.Equal(before, Ui.Rows(others).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray());
+                Assert.Null(Row("select * from AQ地理位置 where 编码 = '0101'"));
             }
         }
 

@@ -225,10 +225,12 @@ namespace DorleNix.Tests
                 {
                     Ui.Find<TextBoxX>(card, "txt产量").Text = "10";
                     Ui.Press(card, "tool保存");
+                    ui.Answer = DialogResult.No;
                     card.Close();
                 });
                 Ui.Press(plans, "tool添加");
-                Assert.Equal(new[] { "保存：部门不能为空！" }, ui.Messages);
+                Assert.Equal(new[] { "保存：部门不能为空！", "数据已更改，是否保存？" }, ui.Messages);
+                ui.Answer = DialogResult.Yes;
                 Assert.Equal(1, Ui.Rows("select * from YG采掘产量计划").Rows.Count);
 
                 // The card deletes the last row the list holds, and closes.
@@ -239,7 +241,7 @@ namespace DorleNix.Tests
                 var reports = ui.Open<Frm采掘产量汇报列表>("采掘产量汇报 - 年汇报");
                 Ui.Press(reports, "tool删除");
                 Assert.Empty(Ui.Rows("select * from YG采掘产量汇报").Rows);
-                Assert.Equal(new[] { "保存：部门不能为空！", "真的要删除当前记录吗？", "真的要删除当前记录吗？" }, ui.Messages);
+                Assert.Equal(new[] { "保存：部门不能为空！", "数据已更改，是否保存？", "真的要删除当前记录吗？", "真的要删除当前记录吗？" }, ui.Messages);
                 Assert.Empty(Application.OpenForms.OfType<DataForm>().Where(f => f.Modal));
             }
         }

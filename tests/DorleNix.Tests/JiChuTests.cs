@@ -93,6 +93,7 @@ namespace DorleNix.Tests
             using (var ui = new Ui())
             {
                 var list = ui.Open<Frm工作面列表>("工作面列表");
+                ui.Answer = DialogResult.No;
                 Ui.OnNext<frm工作面卡片>(card =>
                 {
                     Ui.Find<TextBoxX>(card, "txt采高").Text = "3.2";
@@ -103,11 +104,10 @@ namespace DorleNix.Tests
                 Assert.Equal(1, Ui.Rows("select * from YG采掘工作面").Rows.Count);
                 Assert.Equal(1, Source(Ui.Find<DataTableEditor>(list, "grid数据")).Count);
 
-                ui.Answer = DialogResult.No;
                 Ui.OnNext<frm工作面卡片>(card => card.Close());
                 Ui.Press(list, "tool删除");
                 Assert.NotNull(Face("8101工作面"));
-                Assert.Equal(new[] { "保存：工作面名称不能为空！", "真的要删除当前记录吗？" }, ui.Messages);
+                Assert.Equal(new[] { "保存：工作面名称不能为空！", "数据已更改，是否保存？", "真的要删除当前记录吗？" }, ui.Messages);
             }
         }
 

@@ -32,10 +32,12 @@ namespace DorleNix.Tests
             Msg.Answer = (text, buttons) => { Messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer; };
             Main = new FrmMain();
             Main.Show();
-            // A dialog that nothing closes would hang the run: after 30 s every open dialog is closed.
+            // A dialog that nothing closes would hang the run: after 30 s every open dialog is closed,
+            // its edits dropped.
             _watchdog = new System.Threading.Timer(_ => Main.BeginInvoke((Action)(() =>
             {
                 Messages.Add("timeout");
+                Answer = DialogResult.No;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
             })), null, 30000, 30000);
         }

@@ -226,6 +226,26 @@ namespace DorleNix.Tests
         }
 
         [Fact]
+        public void 库存盘存_维护_关闭时问是否保存_取消留下_是则保存()
+        {
+            using (var ui = new Ui())
+            {
+                var form = OpenStock(ui, "库存盘存 - 维护");
+                var grid = Ui.Find<DataTableEditor>(form, "grid库存盘存");
+                Hand.TypeCells(grid, 0, "本月生产量DataGridViewTextBoxColumn", "1100");
+                grid.CurrentCell = grid.Rows[1].Cells["煤种名称"];
+                ui.Answer = DialogResult.Cancel;
+                form.Close();
+                Assert.False(form.IsDisposed);
+                ui.Answer = DialogResult.Yes;
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Assert.Equal(new[] { "数据已更改，是否保存？", "数据已更改，是否保存？", "保存成功！" }, ui.Messages);
+                Assert.Equal(1100m, Ui.Rows("select 本月生产量 from YG库存盘存 where ID = 9001").Rows[0][0]);
+            }
+        }
+
+        [Fact]
         public void 库存盘存_查询_只读不追加_打印预览带合计行()
         {
             using (var ui = new Ui())

@@ -177,10 +177,11 @@ namespace DorleNix.Tests
                     Pick(card, "txt被影响部门", "掘进");
                     Ui.Find<TextBoxX>(card, "txt影响时间").Text = "两小时";
                     Ui.Press(card, "tool保存");
+                    ui.Answer = DialogResult.No;
                     card.Close();
                 });
                 Ui.Press(list, "tool添加");
-                Assert.Equal(new[] { "班次不能为空！", "影响部门与被影响部门不能是同一部门！", "影响时间必须为数字！" }, ui.Messages);
+                Assert.Equal(new[] { "班次不能为空！", "影响部门与被影响部门不能是同一部门！", "影响时间必须为数字！", "数据已更改，是否保存？" }, ui.Messages);
                 Assert.Equal(3, Ui.Rows("select * from YG影响时间").Rows.Count);
                 Assert.Equal(3, Rows(list).Count);
             }

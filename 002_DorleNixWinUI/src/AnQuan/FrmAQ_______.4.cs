@@ -313,6 +313,7 @@ namespace DorleNix.WinUI.AnQuan
             {
                 // Collapsing Panel1 leaves only the read-only grid. The edit actions are disabled
                 // because that grid cannot be edited.
+                this.spc项目类别.Panel2Collapsed = false;
                 this.spc项目类别.Panel1Collapsed = true;
                 this.toolbtn添加同级.Enabled = false;
                 this.toolbtn添加子级.Enabled = false;
@@ -329,8 +330,9 @@ namespace DorleNix.WinUI.AnQuan
         {
             try
             {
-                // Collapsing Panel2 brings the tree and edit panel back. On a SplitContainer only
-                // one panel can be collapsed at a time.
+                // Collapsing Panel2 brings the tree and edit panel back; Panel1 is opened first, as
+                // Mono's SplitContainer does not open one panel when the other collapses.
+                this.spc项目类别.Panel1Collapsed = false;
                 this.spc项目类别.Panel2Collapsed = true;
                 this.toolbtn添加同级.Enabled = true;
                 this.toolbtn添加子级.Enabled = true;

@@ -191,6 +191,13 @@ namespace Pub.WinForm
             if (e.KeyCode == Keys.Enter && !ReadOnly) SelectValue();
         }
 
+        /// <summary>An emptied box has an empty value.</summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (Text.Length == 0) ValueText = "";
+        }
+
         private void SelectValue()
         {
             if (DataSelectForm == null || ReadOnly) return;

@@ -45,6 +45,7 @@ namespace Pub.WinForm
         private bool _loaded;
         private DataRow _currentRow;
         private DataRow _newRow;
+        private object[] _shownValues;
         internal readonly List<ValidateRule> Rules = new List<ValidateRule>();
 
         public event EventHandler InitializeDataForm;
@@ -66,6 +67,7 @@ namespace Pub.WinForm
         {
             dataSource.CurrentChanged += dataSource_CurrentChanged;
             AutoCloseOnSave = true;
+            AutoQuestionSave = true;
         }
 
         public DataMode DataMode { get; set; }
@@ -150,7 +152,7 @@ namespace Pub.WinForm
         public bool HasChanges()
         {
             var view = dataSource.Current as DataRowView;
-            if (view != null && (view.IsNew || view.IsEdit && view.Row.HasVersion(DataRowVersion.Current)
+            if (view != null && (view.IsNew || view.IsEdit && view.Row.HasVersion(DataRowVersion.Current) && view.Row.HasVersion(DataRowVersion.Proposed)
                 && view.Row.Table.Columns.Cast<DataColumn>().Any(c => !Equals(view.Row[c, DataRowVersion.Proposed], view.Row[c, DataRowVersion.Current]))))
                 return true;
             DataTable table = dataSource.DataTable;
@@ -237,6 +239,7 @@ namespace Pub.WinForm
             dataSource.AddNew();
             dataSource.Position = dataSource.Count - 1;
             _newRow = CurrentDataRow;
+            KeepShownValues();
         }
 
         private void Raise(EventHandler v_handler)
@@ -326,6 +329,7 @@ namespace Pub.WinForm
                 ExceptionPolicy.ShowMessage(this, "保存", ex);
                 return false;
             }
+            if (!e.Cancel) KeepShownValues();
             if (!e.Cancel && Modal && v_close && !IsDisposed)
             {
                 DialogResult = DialogResult.OK;
@@ -376,6 +380,15 @@ namespace Pub.WinForm
                 other.ApplyMode(DataMode);
             Raise(InitializeDataForm);
             if (_toolStrip != null) _toolStrip.ApplyMode(DataMode, true);
+            // A card opened to view cannot be typed into.
+            if (DataMode.IsView())
+                foreach (Control c in AllControls(this).Where(c => c.DataBindings.Count > 0 || c is TextBoxBase || c is DataGridView || c is ListControl
+                    || c is DateTimePicker || c is CheckBox || c is RadioButton))
+                {
+                    if (c is TextBoxBase) ((TextBoxBase)c).ReadOnly = true;
+                    else if (c is DataGridView) ((DataGridView)c).ReadOnly = true;
+                    else c.Enabled = false;
+                }
             CancelBlankNewRows();
             if (DataMode.IsAdd())
             {
@@ -387,6 +400,7 @@ namespace Pub.WinForm
             _loaded = true;
             _currentRow = CurrentDataRow;
             Raise(Current);
+            KeepShownValues();
         }
 
         /// <summary>
@@ -424,6 +438,62 @@ namespace Pub.WinForm
             base.OnVisibleChanged(e);
         }
 
+        /// <summary>
+        /// With AutoQuestionSave on, a form that saves (not opened to view) and whose data changed asks once
+        /// as it closes whether to save: 是 saves as the 保存 button does (a save that leaves changes keeps the
+        /// form open), 否 drops the edits, 取消 keeps the form open. Forms that set it off ask their own question.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            bool saves = !DataMode.IsView() && (DataSaving != null || _toolStrip != null && _toolStrip.HasClickHandler("保存"));
+            if (AutoQuestionSave && saves && !e.Cancel && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
+            {
+                DialogResult answer = Msg.YesNoCancel("数据已更改，是否保存？");
+                if (answer == DialogResult.Yes)
+                {
+                    // The box validated as the form closes has put its value in the row's edit: ended
+                    // first, the row holds it for the screen's own save.
+                    try
+                    {
+                        dataSource.EndEdit();
+                        if (_toolStrip != null) _toolStrip.Perform("保存");
+                        else Save();
+                    }
+                    catch (Exception ex) { ExceptionPolicy.ShowMessage(this, "保存", ex); }
+                }
+                else if (answer == DialogResult.No)
+                {
+                    // A list drops its unsaved rows; a card drops the edit of its record as it closes.
+                    dataSource.CancelEdit();
+                    DataTable table = dataSource.DataTable;
+                    if (!Modal && table != null && table.DataSet != null) table.DataSet.RejectChanges();
+                    else if (!Modal && table != null) table.RejectChanges();
+                }
+                if (answer == DialogResult.Cancel || answer == DialogResult.Yes && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
+            base.OnFormClosing(e);
+        }
+
+        /// <summary>
+        /// Whether the form's data changed: a list's unsaved rows; for a card (which works on a list's rows)
+        /// its record against the values it showed when opened, saved or moved to.
+        /// </summary>
+        private bool DataChanged()
+        {
+            if (!Modal) return HasChanges();
+            DataRow row = CurrentDataRow;
+            return row != null && (_shownValues == null || !row.ItemArray.SequenceEqual(_shownValues));
+        }
+
+        private void KeepShownValues()
+        {
+            _shownValues = CurrentDataRow == null ? null : CurrentDataRow.ItemArray;
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             // A card closed before its new row was saved leaves no row behind.
@@ -441,6 +511,7 @@ namespace Pub.WinForm
             if (!_loaded || CurrentDataRow == _currentRow) return;
             _currentRow = CurrentDataRow;
             if (_currentRow != null) Raise(Current);
+            KeepShownValues();
         }
     }
 

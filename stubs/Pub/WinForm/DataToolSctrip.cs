@@ -63,8 +63,13 @@ namespace Pub.WinForm
             }
         }
 
+        internal bool HasClickHandler(string v_action)
+        {
+            return ClickEvent(v_action) != null;
+        }
+
         /// <summary>Raises the button's Click event; unless a handler took the click, the form's action follows.</summary>
-        private void Perform(string v_action)
+        internal void Perform(string v_action)
         {
             HandledEventHandler handler = ClickEvent(v_action);
             var e = new HandledEventArgs(handler != null);

@@ -124,6 +124,11 @@ namespace Pub.WinForm
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
+            FollowSelection();
+        }
+
+        private void FollowSelection()
+        {
             var form = FindForm() as DataForm;
             DataRow row = SelectRow;
             if (form == null || row == null || form.DataSource.DataTable != _table) return;
@@ -140,7 +145,9 @@ namespace Pub.WinForm
 
         /// <summary>
         /// Deletes the row with the rows under it and removes its node; the selection first moves to a
-        /// neighbour, and a parent left without children becomes a leaf.
+        /// neighbour, and a parent left without children becomes a leaf. The form's current row is then the
+        /// selected node's row again: while the rows go, the form's list (and Mono's grid over it) passes
+        /// through other rows, which its boxes are kept from showing.
         /// </summary>
         public void RemoveTreeNode(DataRow v_row)
         {
@@ -157,7 +164,17 @@ namespace Pub.WinForm
             for (int i = 0; i < keys.Count; i++)
                 keys.AddRange(LiveRows.Where(r => Convert.ToString(r[ParentGadeColumnName]) == keys[i] && Convert.ToString(r[PrimaryKeyColumnName]) != keys[i])
                     .Select(r => Convert.ToString(r[PrimaryKeyColumnName])));
-            foreach (DataRow r in LiveRows.Where(r => keys.Contains(Convert.ToString(r[PrimaryKeyColumnName]))).ToList()) r.Delete();
+            var form = FindForm() as DataForm;
+            if (form != null) form.DataSource.SuspendBinding();
+            try
+            {
+                foreach (DataRow r in LiveRows.Where(r => keys.Contains(Convert.ToString(r[PrimaryKeyColumnName]))).ToList()) r.Delete();
+            }
+            finally
+            {
+                if (form != null) form.DataSource.ResumeBinding();
+            }
+            FollowSelection();
             DataRow parentRow = FindDataRow(parent);
             if (parentRow != null && HasTerminalColumn && !LiveRows.Any(r => Convert.ToString(r[ParentGadeColumnName]) == parent))
                 parentRow[TerminalColumnName] = 1;
