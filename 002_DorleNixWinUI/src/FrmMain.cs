@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DorleNix.WinUI.ZHGL.ChanLiang;
 using DorleNix.WinUI.ZHGL.JiChu;
-using DorleNix.WinUI.ZHGL.ChanLiang;
 using DorleNix.WinUI.ZHGL.HuiZhongFenXi;
 using DorleNix.WinUI.ZHGL.PanCun;
 using DorleNix.WinUI.ZHGL.ShengChanChengBen;

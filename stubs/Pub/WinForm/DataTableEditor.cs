@@ -26,7 +26,6 @@ namespace Pub.WinForm
     public class DataTableEditor : DataGridView
     {
         internal readonly List<ValidateRule> Rules = new List<ValidateRule>();
-        private string _columnsSetting;
 
         /// <summary>The table behind the grid's data source.</summary>
         public DataTable CurrentDataTable
@@ -40,10 +39,9 @@ namespace Pub.WinForm
 
         public bool HasSetColumnsFormat { get; private set; }
 
-        /// <summary>Keeps the layout string as given (it is not read) and marks the layout as set.</summary>
+        /// <summary>Marks the layout as set; the layout string is not read.</summary>
         public void SetColumnsSetting(string v_setting)
         {
-            _columnsSetting = v_setting;
             HasSetColumnsFormat = true;
         }
 

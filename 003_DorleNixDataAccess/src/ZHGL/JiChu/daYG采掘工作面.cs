@@ -41,17 +41,5 @@ namespace DorleNix.DataAccess.ZHGL.JiChu
 where (not @p0 or ID = @p1) and (not @p2 or 部门编码 = @p3) and (not @p4 or 工作面ID = @p5) and (not @p6 or 类别 = @p7)
 order by 序号", v_按ID, v_ID, v_按部门编码, v_部门编码 ?? "", v_按工作面ID, v_工作面ID, v_按类别, v_类别 ?? "");
         }
-
-        /// <summary>
-        /// Writes the added, changed and deleted quota rows; inside the caller's transaction, or with
-        /// v_启用事务 in one of its own.
-        /// </summary>
-        public void fn更新YG采掘工作面定额(DataYG采掘工作面定额 v_ds, bool v_启用事务)
-        {
-            if (v_启用事务)
-                DataBase.InTran(() => DataBase.Update(v_ds.YG采掘工作面定额, "YG采掘工作面定额", "ID"));
-            else
-                DataBase.Update(v_ds.YG采掘工作面定额, "YG采掘工作面定额", "ID");
-        }
     }
 }
