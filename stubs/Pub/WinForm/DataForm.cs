@@ -466,8 +466,11 @@ namespace Pub.WinForm
                     // A list drops its unsaved rows; a card drops the edit of its record as it closes.
                     dataSource.CancelEdit();
                     DataTable table = dataSource.DataTable;
-                    if (!Modal && table != null && table.DataSet != null) table.DataSet.RejectChanges();
-                    else if (!Modal && table != null) table.RejectChanges();
+                    if (!Modal && table != null)
+                    {
+                        if (table.DataSet != null) table.DataSet.RejectChanges();
+                        else table.RejectChanges();
+                    }
                 }
                 if (answer == DialogResult.Cancel || answer == DialogResult.Yes && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
                 {
