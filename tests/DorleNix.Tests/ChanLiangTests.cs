@@ -115,8 +115,18 @@ namespace DorleNix.Tests
             using (var ui = new Ui())
             {
                 var list = ui.Open<Frm采掘产量计划列表>("采掘产量计划 - 日计划");
-                BindingSource plans = Source(Ui.Find<DataTableEditor>(list, "grid数据_日计划"));
+                var grid = Ui.Find<DataTableEditor>(list, "grid数据_日计划");
+                BindingSource plans = Source(grid);
                 Assert.Equal(2, plans.Count);
+
+                // A click on the second row's header makes it the current row: 查看 opens that plan.
+                System.Drawing.Rectangle header = grid.GetRowDisplayRectangle(1, true);
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, grid.RowHeadersWidth / 2, header.Y + header.Height / 2, 0) });
+                string viewed = null;
+                Ui.OnNext<frm采掘产量计划卡片>(card => { viewed = Ui.Find<TextBoxX>(card, "txt产量").Text; card.Close(); });
+                Ui.Press(list, "tool查看");
+                Assert.Equal("500.0000", viewed);
 
                 Ui.OnNext<frm采掘产量计划卡片>(card =>
                 {
@@ -149,14 +159,21 @@ namespace DorleNix.Tests
                 Ui.Press(list, "tool修改");
                 Assert.Equal(850m, Plans("ID = @p0", _plan本队).Rows[0]["计划产量"]);
 
-                // The panel's 查询 reloads the list; the added plan then carries the user's rights.
-                Ui.Find<Button>(list, "button1").PerformClick();
-                Assert.Equal(3, plans.Count);
+                // The plan just added is the user's own: 修改 opens it before any 查询; 删除 then takes it.
                 plans.Position = plans.Find("ID", added["ID"]);
+                Ui.OnNext<frm采掘产量计划卡片>(card =>
+                {
+                    Ui.Find<TextBoxX>(card, "txt产量").Text = "1300";
+                    Ui.Press(card, "tool保存");
+                });
+                Ui.Press(list, "tool修改");
+                Assert.Equal(1300m, Plans("部门编码 = '0102'").Rows[0]["计划产量"]);
                 Ui.Press(list, "tool删除");
                 Assert.Empty(Plans("部门编码 = '0102'").Rows);
-                Assert.Equal(2, plans.Count);
                 Assert.Equal("真的要删除当前记录吗？", ui.Messages.Last());
+                // The panel's 查询 reloads the list.
+                Ui.Find<Button>(list, "button1").PerformClick();
+                Assert.Equal(2, plans.Count);
             }
         }
 

@@ -134,6 +134,19 @@ namespace Pub.WinForm
             }
         }
 
+        /// <summary>
+        /// A plain click on a row header makes that row the current row, in the current column, as in .NET
+        /// (Mono's grid only selects it); Ctrl and Shift clicks only select rows.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            base.OnMouseDown(e);
+            DataGridViewColumn column = CurrentCell != null ? CurrentCell.OwningColumn : Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (hit.Type == DataGridViewHitTestType.RowHeader && ModifierKeys == Keys.None && column != null && Rows[hit.RowIndex].Selected)
+                SetCurrentCellAddressCore(column.Index, hit.RowIndex, true, true, false);
+        }
+
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
         {
             // While a row is being added the grid has no new-row line: the end of its edit moves onto a new one.

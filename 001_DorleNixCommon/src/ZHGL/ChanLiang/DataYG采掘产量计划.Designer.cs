@@ -728,7 +728,7 @@ namespace DorleNix.Common.ZHGL.ChanLiang {
                 this.column是否审批开始.DefaultValue = ((bool)(false));
                 this.column是否审批结束.DefaultValue = ((bool)(false));
                 this.column审批退回标志.DefaultValue = ((bool)(false));
-                this.column是否有权限.DefaultValue = ((bool)(false));
+                this.column是否有权限.DefaultValue = ((bool)(true));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
