@@ -232,16 +232,21 @@ namespace DorleNix.Tests
             {
                 var form = OpenStock(ui, "库存盘存 - 维护");
                 var grid = Ui.Find<DataTableEditor>(form, "grid库存盘存");
-                Hand.TypeCells(grid, 0, "本月生产量DataGridViewTextBoxColumn", "1100");
-                grid.CurrentCell = grid.Rows[1].Cells["煤种名称"];
+                // Once the appended coal type is saved, a value still in a cell's editor is the only change.
+                Ui.Press(form, "tool保存");
+                grid.CurrentCell = grid.Rows[1].Cells["月初库存量DataGridViewTextBoxColumn"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "2100";
                 ui.Answer = DialogResult.Cancel;
-                form.Close();
+                Ui.Press(form, "tool关闭");
                 Assert.False(form.IsDisposed);
+                Hand.TypeCells(grid, 0, "本月生产量DataGridViewTextBoxColumn", "1100");
                 ui.Answer = DialogResult.Yes;
                 form.Close();
                 Assert.True(form.IsDisposed);
-                Assert.Equal(new[] { "数据已更改，是否保存？", "数据已更改，是否保存？", "保存成功！" }, ui.Messages);
+                Assert.Equal(new[] { "保存成功！", "数据已更改，是否保存？", "数据已更改，是否保存？", "保存成功！" }, ui.Messages);
                 Assert.Equal(1100m, Ui.Rows("select 本月生产量 from YG库存盘存 where ID = 9001").Rows[0][0]);
+                Assert.Equal(2100m, Ui.Rows("select 月初库存量 from YG库存盘存 where ID = 9002").Rows[0][0]);
             }
         }
 

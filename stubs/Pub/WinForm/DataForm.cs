@@ -127,6 +127,7 @@ namespace Pub.WinForm
                 old.CurrentChanged -= dataSource_CurrentChanged;
                 value.CurrentChanged += dataSource_CurrentChanged;
                 dataSource = value;
+                foreach (DataToolSctrip tool in AllControls(this).OfType<DataToolSctrip>()) tool.ShowRecordPositionInfo();
             }
         }
 
@@ -345,15 +346,17 @@ namespace Pub.WinForm
         {
             v_binding.Parse += (s, e) =>
             {
+                BindingManagerBase manager = v_binding.BindingManagerBase;
+                Func<object> current = () => manager.GetItemProperties().Find(v_binding.BindingMemberInfo.BindingField, true).GetValue(manager.Current);
                 if (e.DesiredType != typeof(string) && (Equals(e.Value, v_binding.NullValue) || "".Equals(e.Value)))
                     e.Value = DBNull.Value;
+                // An empty box over an empty value leaves it empty, as an untouched box does.
+                else if ("".Equals(e.Value) && current() == DBNull.Value)
+                    e.Value = DBNull.Value;
+                // A text the column cannot take leaves the row's value as it was, as a WinForms binding with
+                // formatting does, instead of holding the focus in the box.
                 else if (e.Value is string && e.DesiredType != typeof(string) && !Parses((string)e.Value, e.DesiredType))
-                {
-                    // A text the column cannot take leaves the row's value as it was, as a WinForms binding with
-                    // formatting does, instead of holding the focus in the box.
-                    BindingManagerBase manager = v_binding.BindingManagerBase;
-                    e.Value = manager.GetItemProperties().Find(v_binding.BindingMemberInfo.BindingField, true).GetValue(manager.Current);
-                }
+                    e.Value = current();
             };
             v_binding.Format += (s, e) =>
             {
@@ -446,6 +449,9 @@ namespace Pub.WinForm
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             bool saves = !DataMode.IsView() && (DataSaving != null || _toolStrip != null && _toolStrip.HasClickHandler("保存"));
+            // A value left in a grid cell's editor counts: it is ended first, as 保存 ends it.
+            if (AutoQuestionSave && saves && !e.Cancel)
+                foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>()) grid.EndEdit();
             if (AutoQuestionSave && saves && !e.Cancel && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
             {
                 DialogResult answer = Msg.YesNoCancel("数据已更改，是否保存？");
@@ -463,7 +469,7 @@ namespace Pub.WinForm
                 }
                 else if (answer == DialogResult.No)
                 {
-                    // A list drops its unsaved rows; a card drops the edit of its record as it closes.
+                    // A list drops its unsaved rows; a card puts back the values its record showed.
                     dataSource.CancelEdit();
                     DataTable table = dataSource.DataTable;
                     if (!Modal && table != null)
@@ -471,6 +477,7 @@ namespace Pub.WinForm
                         if (table.DataSet != null) table.DataSet.RejectChanges();
                         else table.RejectChanges();
                     }
+                    else if (Modal && CurrentDataRow != null && _shownValues != null) PutBackShownValues(CurrentDataRow);
                 }
                 if (answer == DialogResult.Cancel || answer == DialogResult.Yes && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
                 {
@@ -490,6 +497,18 @@ namespace Pub.WinForm
             if (!Modal) return HasChanges();
             DataRow row = CurrentDataRow;
             return row != null && (_shownValues == null || !row.ItemArray.SequenceEqual(_shownValues));
+        }
+
+        /// <summary>
+        /// Puts the values the card showed back into its record (which the list shows too); a record that
+        /// then holds its saved values again is unchanged.
+        /// </summary>
+        private void PutBackShownValues(DataRow v_row)
+        {
+            foreach (DataColumn c in v_row.Table.Columns)
+                if (c.Expression == "" && !Equals(v_row[c], _shownValues[c.Ordinal])) v_row[c] = _shownValues[c.Ordinal];
+            if (v_row.RowState == DataRowState.Modified && v_row.Table.Columns.Cast<DataColumn>().All(c => Equals(v_row[c, DataRowVersion.Original], v_row[c])))
+                v_row.RejectChanges();
         }
 
         private void KeepShownValues()

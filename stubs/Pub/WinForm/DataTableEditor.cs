@@ -179,6 +179,28 @@ namespace Pub.WinForm
             if (CurrentCell != null && CurrentCell.ColumnIndex != column) CurrentCell = this[column, CurrentCell.RowIndex];
         }
 
+        /// <summary>
+        /// A typed value the row cannot take (a duplicate key, a text that is no number) shows a message; the
+        /// cell keeps it, to be corrected, as Mono's grid keeps it. The grid tries the value again each time
+        /// the form gets the focus back: a value already refused is not shown again until the next edit.
+        /// </summary>
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+        {
+            base.OnDataError(false, e);
+            string refused = e.RowIndex + "/" + e.ColumnIndex + "/" + (EditingControl == null ? "" : EditingControl.Text);
+            if ((e.Context & DataGridViewDataErrorContexts.Commit) == 0 || refused == _refused) return;
+            _refused = refused;
+            ExceptionPolicy.ShowMessage(FindForm(), "数据", e.Exception);
+        }
+
+        private string _refused;
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            _refused = null;
+            base.OnCellBeginEdit(e);
+        }
+
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);

@@ -80,7 +80,7 @@ namespace Pub.WinForm
         private void AddNavigator(string v_name, string v_text, System.Action<BindingSource> v_move)
         {
             var item = new ToolStripButton(v_text) { Name = v_name };
-            item.Click += (s, e) => { BindingSource bs = Source; if (bs != null) { v_move(bs); ShowRecordPositionInfo(); } };
+            item.Click += (s, e) => { BindingSource bs = Source; if (bs != null) v_move(bs); };
             Items.Add(item);
         }
 
@@ -97,25 +97,62 @@ namespace Pub.WinForm
         internal DataForm Form
         {
             get { return _form; }
-            set { _form = value; }
+            set { _form = value; ShowRecordPositionInfo(); }
         }
 
         public ToolStripItem tool保存 { get { return Items["tool保存"]; } }
         public ToolStripItem tool删除 { get { return Items["tool删除"]; } }
         public ToolStripItem tool关闭 { get { return Items["tool关闭"]; } }
 
-        /// <summary>Shows the position of the navigated binding source, as "position/count".</summary>
+        private BindingSource _shown;
+
+        /// <summary>
+        /// Shows the position of the navigated binding source, as "position/count", and from then on follows
+        /// its moves and its count.
+        /// </summary>
         public void ShowRecordPositionInfo()
         {
             BindingSource bs = Source;
+            Follow(bs);
             Items["tool当前记录行"].Text = bs == null ? "" : (bs.Position + 1) + "/" + bs.Count;
+        }
+
+        private void Follow(BindingSource v_source)
+        {
+            if (v_source == _shown) return;
+            if (_shown != null) { _shown.PositionChanged -= Source_Changed; _shown.ListChanged -= Source_Changed; }
+            if (v_source != null) { v_source.PositionChanged += Source_Changed; v_source.ListChanged += Source_Changed; }
+            _shown = v_source;
+        }
+
+        private void Source_Changed(object sender, System.EventArgs e)
+        {
+            ShowRecordPositionInfo();
+        }
+
+        /// <summary>A toolbar that falls back to its form's source follows it once it is on the form.</summary>
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            ShowRecordPositionInfo();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Follow(null);
+            base.Dispose(disposing);
         }
 
         /// <summary>On unless the designer sets it off.</summary>
         public bool AutoSetItemVisible { get; set; } = true;
         public bool CanRaise { get; set; }
         public string ItemOrder { get; set; }
-        public BindingSource p_BindingSource { get; set; }
+        private BindingSource _bindingSource;
+        public BindingSource p_BindingSource
+        {
+            get { return _bindingSource; }
+            set { _bindingSource = value; ShowRecordPositionInfo(); }
+        }
         public bool ShowQueryButton { get; set; }
         public bool ShowAddNewButton { get; set; }
         public bool ShowEditButton { get; set; }
