@@ -448,11 +448,11 @@ namespace Pub.WinForm
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            bool saves = !DataMode.IsView() && (DataSaving != null || _toolStrip != null && _toolStrip.HasClickHandler("保存"));
+            bool asks = AutoQuestionSave && !e.Cancel && !DataMode.IsView() && (DataSaving != null || _toolStrip != null && _toolStrip.HasClickHandler("保存"));
             // A value left in a grid cell's editor counts: it is ended first, as 保存 ends it.
-            if (AutoQuestionSave && saves && !e.Cancel)
+            if (asks)
                 foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>()) grid.EndEdit();
-            if (AutoQuestionSave && saves && !e.Cancel && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
+            if (asks && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
             {
                 DialogResult answer = Msg.YesNoCancel("数据已更改，是否保存？");
                 if (answer == DialogResult.Yes)

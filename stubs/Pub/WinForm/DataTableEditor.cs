@@ -142,9 +142,9 @@ namespace Pub.WinForm
         {
             HitTestInfo hit = HitTest(e.X, e.Y);
             base.OnMouseDown(e);
+            if (hit.Type != DataGridViewHitTestType.RowHeader || ModifierKeys != Keys.None || !Rows[hit.RowIndex].Selected) return;
             DataGridViewColumn column = CurrentCell != null ? CurrentCell.OwningColumn : Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
-            if (hit.Type == DataGridViewHitTestType.RowHeader && ModifierKeys == Keys.None && column != null && Rows[hit.RowIndex].Selected)
-                SetCurrentCellAddressCore(column.Index, hit.RowIndex, true, true, false);
+            if (column != null) SetCurrentCellAddressCore(column.Index, hit.RowIndex, true, true, false);
         }
 
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
