@@ -166,6 +166,13 @@ namespace DorleNix.Tests
                 Assert.True(grid.Visible && !tree.Visible);
                 Ui.Press(form, "toolbtn树形视图");
                 Assert.True(tree.Visible && !grid.Visible);
+
+                // A box that only writes back what it shows as the form closes is no change: no question.
+                form.Activate();
+                Ui.Find<TextBoxX>(form, "txt名称").Focus();
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Assert.DoesNotContain("数据已更改，是否保存？", ui.Messages);
             }
         }
 
@@ -251,12 +258,18 @@ namespace DorleNix.Tests
             {
                 var list = ui.Open<Frm检查小组_列表>("检查小组");
                 BindingSource groups = Source(Ui.Find<DataTableEditor>(list, "grid检查小组"));
+                // An add card closed untouched, then a 修改 card closed untouched, leave every row.
+                Ui.OnNext<Frm检查小组_卡片>(card => card.Close());
+                Ui.Press(list, "tool添加");
                 Ui.OnNext<Frm检查小组_查询条件>(dlg =>
                 {
                     Ui.Find<TextBoxX>(dlg, "txt主要职责").Text = "机电";
                     Ui.Find<Button>(dlg, "btn确定").PerformClick();
                 });
                 Ui.Press(list, "tool查询");
+                Assert.Equal(new[] { "机电检查组" }, groups.Cast<DataRowView>().Select(r => r["名称"]));
+                Ui.OnNext<Frm检查小组_卡片>(card => card.Close());
+                Ui.Press(list, "tool修改");
                 Assert.Equal(new[] { "机电检查组" }, groups.Cast<DataRowView>().Select(r => r["名称"]));
 
                 Ui.OnNext<Frm检查小组_卡片>(card =>
@@ -269,6 +282,7 @@ namespace DorleNix.Tests
                 Ui.Press(list, "tool添加");
                 DataRow added = Row("select * from AQ检查小组 where 编码 = '03'");
                 Assert.Equal(new object[] { "采掘检查组", "03,采掘检查组,CJJCZ", "检查采掘" }, new[] { "名称", "拼音", "主要职责" }.Select(c => added[c]));
+                Assert.NotNull(Row("select * from AQ检查小组 where 名称 = '机电检查组'"));
 
                 groups.Position = groups.Find("编码", "03");
                 Ui.OnNext<Frm检查小组_卡片>(card =>

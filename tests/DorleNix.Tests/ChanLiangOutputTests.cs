@@ -67,6 +67,13 @@ namespace DorleNix.Tests
                 Assert.Equal(new[] { "0101", "0102" }, Shown(grid, "部门编码"));
                 Assert.Equal(new[] { "1200", "" }, Shown(grid, "产量").Select(v => v == "" ? v : decimal.Parse(v).ToString("#0.####")).ToArray());
 
+                // Escape drops a cell's edit and leaves the keyboard with the grid.
+                form.Activate();
+                grid.CurrentCell = grid[Col(grid, "产量"), 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "5";
+                Ui.Key(grid, Keys.Escape);
+                Assert.True(grid.Focused);
                 Ui.Type(grid, 1, Col(grid, "产量"), "800", "夜班");
                 Ui.Press(form, "tool保存");
                 Assert.Equal(new[] { "保存成功！" }, ui.Messages);

@@ -95,9 +95,15 @@ namespace DorleNix.Tests
             {
                 v_grid.BeginEdit(true);
                 v_grid.EditingControl.Text = text;
-                _processDialogKey.Invoke(v_grid, new object[] { Keys.Tab });
-                Application.DoEvents();
+                Key(v_grid, Keys.Tab);
             }
+        }
+
+        /// <summary>Presses a key in the grid, as the key reaches it from its cell's editor.</summary>
+        public static void Key(DataGridView v_grid, Keys v_key)
+        {
+            _processDialogKey.Invoke(v_grid, new object[] { v_key });
+            Application.DoEvents();
         }
 
         private static void Assert(bool v_ok, string v_message)

@@ -122,6 +122,12 @@ namespace DorleNix.Tests
                 Assert.Equal(0, Ui.Rows("select * from YG销售计划").Rows.Count);
 
                 Hand.TypeCells(grid, 0, "计划价格", "3");
+                Ui.Press(form, "tool保存");
+                // Queried again once saved, a value still in a cell's editor is the only change.
+                Query(form, "2026-03-05");
+                grid.CurrentCell = grid.Rows[0].Cells["计划数量"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "610";
                 ui.Messages.Clear();
                 ui.Answer = DialogResult.Cancel;
                 form.Close();
@@ -130,7 +136,7 @@ namespace DorleNix.Tests
                 form.Close();
                 Assert.True(form.IsDisposed);
                 Assert.Equal(new[] { "数据已修改，未保存，确认要保存吗？", "数据已修改，未保存，确认要保存吗？", "保存成功！" }, ui.Messages);
-                Assert.Equal(15m, Ui.Rows("select 计划金额 from YG销售计划 where 科目编码 = '01'").Rows[0][0]);
+                Assert.Equal(1830m, Ui.Rows("select 计划金额 from YG销售计划 where 科目编码 = '01'").Rows[0][0]);
             }
         }
 

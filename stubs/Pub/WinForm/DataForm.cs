@@ -45,6 +45,7 @@ namespace Pub.WinForm
         private bool _loaded;
         private DataRow _currentRow;
         private DataRow _newRow;
+        private int _newIndex;
         private object[] _shownValues;
         internal readonly List<ValidateRule> Rules = new List<ValidateRule>();
 
@@ -238,7 +239,7 @@ namespace Pub.WinForm
         {
             if (!SaveCore(false)) return;
             dataSource.AddNew();
-            dataSource.Position = dataSource.Count - 1;
+            dataSource.Position = _newIndex = dataSource.Count - 1;
             _newRow = CurrentDataRow;
             KeepShownValues();
         }
@@ -365,6 +366,22 @@ namespace Pub.WinForm
             };
         }
 
+        /// <summary>
+        /// A box that only wrote back the value it shows leaves its row unchanged, as in .NET; Mono writes
+        /// every bound box back when it is validated, which marks a saved row changed.
+        /// </summary>
+        private void WroteBack(object sender, EventArgs e)
+        {
+            if (CurrentDataRow != null) UnchangedIfSaved(CurrentDataRow);
+        }
+
+        /// <summary>A changed row that holds its saved values again is unchanged.</summary>
+        private static void UnchangedIfSaved(DataRow v_row)
+        {
+            if (v_row.RowState == DataRowState.Modified && v_row.Table.Columns.Cast<DataColumn>().All(c => Equals(v_row[c, DataRowVersion.Original], v_row[c])))
+                v_row.RejectChanges();
+        }
+
         private static bool Parses(string v_text, Type v_type)
         {
             try { TypeDescriptor.GetConverter(v_type).ConvertFromString(v_text); return true; }
@@ -375,8 +392,11 @@ namespace Pub.WinForm
         {
             base.OnLoad(e);
             foreach (Control c in AllControls(this))
+            {
                 foreach (Binding b in c.DataBindings)
                     if (b.DataSource == dataSource) HandleNulls(b);
+                if (c.DataBindings.Count > 0) c.Validated += WroteBack;
+            }
             // The buttons are set for the mode first, so that a form can still change them as it initialises.
             if (_toolStrip != null) _toolStrip.ApplyMode(DataMode);
             foreach (DataToolSctrip other in AllControls(this).OfType<DataToolSctrip>().Where(t => t != _toolStrip).ToList())
@@ -397,7 +417,7 @@ namespace Pub.WinForm
             {
                 // The new row stands last in the view; Mono's BindingSource does not always move onto it.
                 dataSource.AddNew();
-                dataSource.Position = dataSource.Count - 1;
+                dataSource.Position = _newIndex = dataSource.Count - 1;
                 _newRow = CurrentDataRow;
             }
             _loaded = true;
@@ -449,9 +469,20 @@ namespace Pub.WinForm
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             bool asks = AutoQuestionSave && !e.Cancel && !DataMode.IsView() && (DataSaving != null || _toolStrip != null && _toolStrip.HasClickHandler("保存"));
-            // A value left in a grid cell's editor counts: it is ended first, as 保存 ends it.
-            if (asks)
-                foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>()) grid.EndEdit();
+            // A value left in a grid cell's editor counts, here and for a form's own question: the cell and
+            // its row are ended first, as .NET ends them when the closing form validates its active control.
+            if (!e.Cancel)
+                try
+                {
+                    foreach (DataTableEditor grid in AllControls(this).OfType<DataTableEditor>()) grid.EndCurrentEdit();
+                }
+                catch (Exception ex)
+                {
+                    // A row that cannot be ended (a duplicate key, …) keeps the form open, to be corrected.
+                    ExceptionPolicy.ShowMessage(this, "数据", ex);
+                    e.Cancel = true;
+                    return;
+                }
             if (asks && !(Modal && DialogResult == DialogResult.OK) && DataChanged())
             {
                 DialogResult answer = Msg.YesNoCancel("数据已更改，是否保存？");
@@ -507,8 +538,7 @@ namespace Pub.WinForm
         {
             foreach (DataColumn c in v_row.Table.Columns)
                 if (c.Expression == "" && !Equals(v_row[c], _shownValues[c.Ordinal])) v_row[c] = _shownValues[c.Ordinal];
-            if (v_row.RowState == DataRowState.Modified && v_row.Table.Columns.Cast<DataColumn>().All(c => Equals(v_row[c, DataRowVersion.Original], v_row[c])))
-                v_row.RejectChanges();
+            UnchangedIfSaved(v_row);
         }
 
         private void KeepShownValues()
@@ -518,8 +548,10 @@ namespace Pub.WinForm
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            // A card closed before its new row was saved leaves no row behind.
+            // A card closed before its new row was saved leaves no row behind, nor a pending new row: Mono's
+            // BindingSource would otherwise later cancel the row then standing at that index.
             dataSource.CancelEdit();
+            if (_newRow != null) ((ICancelAddNew)dataSource).EndNew(_newIndex);
             if (_newRow != null && _newRow.RowState == DataRowState.Added) _newRow.Delete();
             base.OnFormClosed(e);
         }

@@ -147,6 +147,18 @@ namespace Pub.WinForm
             if (column != null) SetCurrentCellAddressCore(column.Index, hit.RowIndex, true, true, false);
         }
 
+        /// <summary>
+        /// Escape cancels the cell's edit and, as in .NET, the grid keeps the keyboard: Mono drops the focus
+        /// with the editing control, so a click on another cell and typing would be lost.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            bool cancels = e.KeyCode == Keys.Escape && IsCurrentCellInEditMode;
+            bool done = base.ProcessDataGridViewKey(e);
+            if (cancels) Focus();
+            return done;
+        }
+
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
         {
             // While a row is being added the grid has no new-row line: the end of its edit moves onto a new one.
