@@ -238,10 +238,19 @@ namespace Pub.WinForm
         public void SaveAndAddNew()
         {
             if (!SaveCore(false)) return;
+            AddNewRow();
+            KeepShownValues();
+        }
+
+        /// <summary>
+        /// Moves onto a new row, which stands last in the view (Mono's BindingSource does not always move
+        /// onto it), and keeps its index, which the binding source holds while the row is pending.
+        /// </summary>
+        private void AddNewRow()
+        {
             dataSource.AddNew();
             dataSource.Position = _newIndex = dataSource.Count - 1;
             _newRow = CurrentDataRow;
-            KeepShownValues();
         }
 
         private void Raise(EventHandler v_handler)
@@ -413,13 +422,7 @@ namespace Pub.WinForm
                     else c.Enabled = false;
                 }
             CancelBlankNewRows();
-            if (DataMode.IsAdd())
-            {
-                // The new row stands last in the view; Mono's BindingSource does not always move onto it.
-                dataSource.AddNew();
-                dataSource.Position = _newIndex = dataSource.Count - 1;
-                _newRow = CurrentDataRow;
-            }
+            if (DataMode.IsAdd()) AddNewRow();
             _loaded = true;
             _currentRow = CurrentDataRow;
             Raise(Current);
