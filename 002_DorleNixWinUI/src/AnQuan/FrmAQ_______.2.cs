@@ -134,8 +134,8 @@ namespace DorleNix.WinUI.AnQuan
 
             try
             {
-                // Viewing needs select rights; the double-click path below opens the view card
-                // without this check.
+                // Viewing needs select rights; the double-click path below also goes through
+                // this check.
                 if (!this.AllowSelect)
                 {
                     Pub.WinForm.Msg.Warning("没有查看的权限！");
@@ -188,7 +188,7 @@ namespace DorleNix.WinUI.AnQuan
                 // with a 2-pixel margin, so clicks on headers or resize edges do nothing.
                 if (gridAQ检查项目.SelectedCells.Count > 0 && e.X > gridAQ检查项目.RowHeadersWidth + 2 && e.Y > gridAQ检查项目.ColumnHeadersHeight + 2)
                 {
-                    fn调用卡片窗口(Pub.DataMode.DataViewing);
+                    FrmAQ检查项目_列表_DataViewing(sender, e);
                 }
             }
             catch (Exception ex)
