@@ -101,7 +101,15 @@ namespace DorleNix.Tests
                 var form = ui.Open<Frm日实际产量>("日实际产量");
                 var grid = Ui.Find<DataTableEditor>(form, "grid实际产量");
                 Ui.Type(grid, 0, Col(grid, "产量"), "900");
+                // A save that the database refuses (another clerk has saved the day of 综采一队) keeps the
+                // typed rows: the query waits for the next try.
+                Ui.Db("insert into YG日实际产量 (日期, 部门编码, 产量) values (@p0, '0101', 1000)", _day);
                 AnswerDate<Frm日实际产量_查询条件>(_day);
+                Ui.Press(form, "tool查询");
+                Assert.Equal("900", decimal.Parse(Shown(grid, "产量")[0]).ToString("#0.####"));
+                Assert.StartsWith("Frm月计划产量_DataSaving：", ui.Messages[1]);
+                ui.Messages.Clear();
+                Ui.Db("delete from YG日实际产量");
                 Ui.Press(form, "tool查询");
                 Assert.Equal(900m, Ui.Rows("select 产量 from YG日实际产量 where 部门编码 = '0101'").Rows[0][0]);
 

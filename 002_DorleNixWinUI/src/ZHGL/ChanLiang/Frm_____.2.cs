@@ -147,6 +147,7 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
             {
              
                 ExceptionPolicy.ShowMessage(this, "Frm月计划产量_DataSaving", ex);              
+                e.Cancel = true;
             }
         }
 
@@ -258,6 +259,10 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                     // Save before reloading, because fn查询 clears the dataset and pending edits
                     // would be lost.
                     this.Save();
+                    if (this.ds日实际产量.HasChanges())
+                    {
+                        return;
+                    }
                 }
                this.fn查询();
             }
