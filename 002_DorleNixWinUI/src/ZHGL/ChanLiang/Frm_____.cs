@@ -114,7 +114,9 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                         ReportName = "产量日报表"
                     };
                     report.AppendParameter("报表标题", str);
+#if DEBUG
                     this.ds日产量报表.WriteXmlSchema("Data产量日报表.xsd");
+#endif
                     // This name must match the dataset name inside the rdlc file. Only the first
                     // table is sent to the report.
                     report.AppendDataSource("Data产量日报表_日产量报表", this.ds日产量报表.Tables[0]);
@@ -196,7 +198,9 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                 {
                     this.grid日产量报表.SetColumnsSetting(@"UEsDBC0AAAAIAAAAzjp1KiuV//////////8JABQAWmlwU3RyZWFtAQAQAFodAAAAAAAAPgQAAAAAAADtWd1u3EQUvkfiHSz3OvZuS6Ba7fqCRIWoG0CUCsSdY0+8I/yztcfN5jKq0gQEJJTStAhVCSI0N2xAVVUS0vRlsHf3LRjPjH9jOy5KlGzaXNkz3/nOzzdzfFZpTstIntZuT1m6w/UM3XRafAehbkMUETC6rg0Fy9bEBEroOSovvf0WxzV7TsNROsCQOai2+ASG55BsawB9JBvA6coKqERK/TcMB1WM4hUCZty9GL2wsCAsXCHgy7VaXfxitn2DJBPHoWKSFu/aJkvTmTCgYluONY8mFMtoYNwERfGcjJAN51wErlm2MQ3mZVdHLf6WK+twHgIcANCBAUxUsE0KSkvKgJyJi5epKnXWmHGC1RsAMyDbBdH6TQdMubaNjduWIuuAbTNuyo7j7uqg99liF0TrbKdjQQVwBjQ/VhTXxpWqYWa5F7655pzlmmocbGyaCZmFm4KVeY/3HXDLBaZydDPPj7e7N/xra2aaz0EzOhi4y/UWg2zgYOkUBC2Tm5MdTBxY4iVT4wvMqCGuTRuYGupwt2XdxXb1Gq6YWORKTPvKD1o8LmqCYHWoVqX9NW/tOb6RmI+kBk3Ec2p4BAsiPsrjb66Mfn34ptZlNRr884PX/9n7Y8PvP3tTqbJKef0X3v7vhaeyMOacc/nwcPDbfoLJNR2omUB9fxGBJGVVwtH9JSzi8YRBd0z1ymr03vLX+CoNnz8dvlw5NSfDwx+95W3/6U8JD+zw/M+gl4b9v/3v7+FucnqVIffGW/9u8OTPk4p7d2/0Yt1/sOcdrJ0Qpb95QMhStuflrk+e8VWn5vkfcbJXNAAUsFIbMpjEU0wRT5OcSIidM6mmLBNnK+PWUo9mpE9saMj24nWwmJ2OwglEBwqybK7XlVGnxQuiSAbSRjSEiRkLPL/pagin2GgyqQJOfTQSBiRPmk84HWaLRMtNZlP6zoIM8WEc0uxXs9ARPofmzRnhyw8/aAtTHdlsQ9nUhGu28e/+k9HKmr+x7X+zPdzaETQbqviNLZO1phhxhdxkrpBqeIc+sXU6J0ijOzujjZ3BwYPB5lJTZIsMksw4A0xthZ7It0K6Oold0cfQFWn9Uh3z0ye2Tjt4EBp7CokSrZcEnnyPMHGnC5hT7yEm0agy8ae2YhWiJiTNQlXVQRvMI1LSeCMqX9Be2DFoiklBz0Ddeqm6NM0K6obAEnXxF/8cyxsmcMHkvVwgL7Yf9re81XuUpVThI9jxu8JHUqgo86dQ65TqLF2qCZfwX1DAg3D3zFW/Uqy61388erRcTfU0dixVT6dwsVV/p0z1b/3V9cGjQ2/1rr97/3jhM/Ax1T6TxUnKH3zMzpP4k0Xi/7JavdFnsWMoezaFi33l3y1WvXqjz2LHUvXXqdG/V6b6KzT6HPiYav8aNfqrBeLTIvh3lr27z4I6PF4vFT8PPoY/3vLSOL2fcM3kfx2l/wBQSwECLQAtAAAACAAAAM46dSorlf//////////CQAUAAAAAAAAAAAAAAAAAAAAWmlwU3RyZWFtAQAQAFodAAAAAAAAPgQAAAAAAABQSwUGAAAAAAEAAQBLAAAAeQQAAAAA");
                 }
+#if DEBUG
                 ds日产量报表.WriteXmlSchema("Data产量日报表.xsd");
+#endif
             }
             catch (Exception exception)
             {
