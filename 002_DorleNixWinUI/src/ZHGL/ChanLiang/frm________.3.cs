@@ -269,8 +269,11 @@ where yhbm.用户编码='" + fnSql转义(Pub.WinForm.State.CurrentUser.登录名
                 this.fn保存();
                 this.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                foreach (DataRow l_row in this.DataSource.DataTable.Select(null, null, DataViewRowState.Deleted))
+                    l_row.RejectChanges();
+                ExceptionPolicy.ShowMessage(this, "删除", ex);
             }
         }
 

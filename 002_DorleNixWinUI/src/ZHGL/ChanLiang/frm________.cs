@@ -347,9 +347,11 @@ where yhbm.用户编码='" + l_登录名 + @"' and bm.拼音 like '%@1%'", "部�
                 // answer leaves it open.
                 this.Close();
             }
-            catch
+            catch (Exception ex)
             {
-
+                foreach (DataRow l_row in this.DataSource.DataTable.Select(null, null, DataViewRowState.Deleted))
+                    l_row.RejectChanges();
+                ExceptionPolicy.ShowMessage(this, "删除", ex);
             }
         }
 

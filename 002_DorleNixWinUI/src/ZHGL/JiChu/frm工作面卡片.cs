@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using Pub;
 using Pub.WinForm;
@@ -106,6 +107,8 @@ namespace DorleNix.WinUI.ZHGL.JiChu
             }
             catch (Exception ex)
             {
+                foreach (DataRow l_row in this.DataSource.DataTable.Select(null, null, DataViewRowState.Deleted))
+                    l_row.RejectChanges();
                 ExceptionPolicy.ShowMessage(this, "删除", ex);
             }
         }
