@@ -27,10 +27,11 @@ namespace DorleNix.WinUI.ZHGL.JiChu
             {
                 _saved=_da.fn保存类别(this.ds成本类别);
             }
-            // AcceptChanges runs whether or not the save returned true, so a failed save (false)
-            // still clears the pending edits and HasChanges no longer reports them; an exception
+            // AcceptChanges runs only when the save returned true, so a failed save (false)
+            // keeps the pending edits and HasChanges still reports them; an exception
             // from the save skips it and leaves them.
-            ds成本类别.AcceptChanges();
+            if (_saved)
+                ds成本类别.AcceptChanges();
             return _saved;
         }
         #endregion 运算
