@@ -313,7 +313,10 @@ namespace DorleNix.WinUI.ZHGL.ShengChanChengBen
             {
                 bln = da.fn保存(this.ds成本明细);
             }
-            this.ds成本明细.AcceptChanges();
+            if (bln)
+            {
+                this.ds成本明细.AcceptChanges();
+            }
             return bln;
         }
 
