@@ -120,8 +120,12 @@ namespace DorleNix.Tests
                 var grid = Ui.Find<DataTableEditor>(form, "grid成本明细");
                 Assert.Equal(new[] { "01", "" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
                 Ui.Type(grid, 0, 1, "材料费用");
-                Ui.Type(grid, grid.NewRowIndex, 0, "02", "电费", "动力");
-                Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
+                // Enter in the new row's last cell moves onto the next new row, in the same column.
+                Ui.Type(grid, grid.NewRowIndex, 0, "02", "电费");
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "动力";
+                Ui.Key(grid, Keys.Enter);
+                Assert.Equal(new[] { grid.NewRowIndex, 2 }, new[] { grid.CurrentCell.RowIndex, grid.CurrentCell.ColumnIndex });
 
                 Ui.Press(form, "tool保存");
                 Assert.Equal(new[] { "保存成功！" }, ui.Messages);

@@ -173,6 +173,7 @@ namespace Pub.WinForm
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
+            if (_choosingColumn) return;
             int column = CurrentCell == null ? 0 : CurrentCell.ColumnIndex;
             base.CurrentCell = null;
             if (DataSource != null)
@@ -188,8 +189,21 @@ namespace Pub.WinForm
                 }
             }
             base.OnUserAddedRow(e);
-            if (CurrentCell != null && CurrentCell.ColumnIndex != column) CurrentCell = this[column, CurrentCell.RowIndex];
+            if (CurrentCell == null || CurrentCell.ColumnIndex == column) return;
+            // Mono's grid cancels a row it has just added when the current cell moves within it: the move is
+            // made as in a row the user edits already.
+            _newRowEditing.SetValue(this, false);
+            _choosingColumn = true;
+            try { base.CurrentCell = this[column, CurrentCell.RowIndex]; }
+            finally
+            {
+                _newRowEditing.SetValue(this, true);
+                _choosingColumn = false;
+            }
         }
+
+        private static readonly System.Reflection.FieldInfo _newRowEditing = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        private bool _choosingColumn;
 
         /// <summary>
         /// A typed value the row cannot take (a duplicate key, a text that is no number) shows a message; the
