@@ -97,6 +97,10 @@ namespace Pub.WinForm
         private int _moving;
         // The row left could not be ended: the move onto the new-row line is refused.
         private bool _rowKept;
+        // Mono's grid marks a row it has added, and still edits, in this private field.
+        private static readonly System.Reflection.FieldInfo _newRowEditing = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        // A new row's column is being chosen: the move within it adds no row.
+        private bool _choosingColumn;
 
         private bool IsNewRowLine(int v_row)
         {
@@ -201,9 +205,6 @@ namespace Pub.WinForm
                 _choosingColumn = false;
             }
         }
-
-        private static readonly System.Reflection.FieldInfo _newRowEditing = typeof(DataGridView).GetField("new_row_editing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-        private bool _choosingColumn;
 
         /// <summary>
         /// A typed value the row cannot take (a duplicate key, a text that is no number) shows a message; the
