@@ -133,7 +133,15 @@ namespace DorleNix.Tests
                 var grid = Ui.Find<DataTableEditor>(form, "grid计划产量");
                 Assert.Equal(new[] { "0101", "0102" }, Shown(grid, "部门编码"));
                 Ui.Type(grid, 0, Col(grid, "计划产量"), "1500", "检修后");
-                Ui.Press(form, "tool保存");
+                // A save that the database refuses (another clerk has saved the day of 综采一队) keeps the
+                // typed rows: the query waits for the next try, which saves them.
+                Ui.Db("insert into YG日计划产量 (日期, 部门编码, 计划产量) values (@p0, '0101', 1000)", _day);
+                AnswerDate<Frm日计划产量_查询条件>(_day);
+                Ui.Press(form, "tool查询");
+                Assert.Equal("1500", decimal.Parse(Shown(grid, "计划产量")[0]).ToString("#0.####"));
+                Assert.StartsWith("Frm日计划产量_DataSaving：", ui.Messages[1]);
+                Ui.Db("delete from YG日计划产量");
+                Ui.Press(form, "tool查询");
                 DataTable saved = Ui.Rows("select 部门编码, 计划产量, 备注, 操作员 from YG日计划产量 where 日期 = @p0 order by 部门编码", _day);
                 Assert.Equal(new object[] { "0101", 1500m, "检修后", "tester" }, saved.Rows[0].ItemArray);
                 // Once one department has a plan, the others' blank rows are kept too.

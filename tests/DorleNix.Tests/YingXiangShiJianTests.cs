@@ -62,15 +62,27 @@ namespace DorleNix.Tests
                 BindingSource rows = Rows(list);
                 Assert.Equal(3, rows.Count);
 
-                // 修改: an old record keeps its date.
+                // 修改: an old record keeps its date. A save the database refuses (影响质量 holds 200
+                // characters) leaves the card open with the typed values, the record unsaved.
                 rows.Position = rows.Find("ID", 1);
+                bool refusedKept = false;
                 Ui.OnNext<Frm每日影响时间_卡片>(card =>
                 {
                     Ui.Find<TextBoxX>(card, "txt备注").Text = "停电两小时";
+                    Ui.Find<TextBoxX>(card, "txt影响质量").Text = new string('质', 210);
+                    Ui.Find<TextBoxX>(card, "txt影响时间").Text = "4";
+                    Ui.Press(card, "tool保存");
+                    refusedKept = card.DialogResult == DialogResult.None && Ui.Find<TextBoxX>(card, "txt影响时间").Text == "4"
+                        && Record(1)["影响时间"].Equals(1.5m) && Record(1)["影响质量"] == DBNull.Value;
+                    Ui.Find<TextBoxX>(card, "txt影响质量").Text = "";
                     Ui.Press(card, "tool保存");
                 });
                 Ui.Press(list, "tool修改");
+                Assert.True(refusedKept);
+                Assert.StartsWith("保存：22001", ui.Messages.Single());
+                ui.Messages.Clear();
                 Assert.Equal("停电两小时", Record(1)["备注"]);
+                Assert.Equal(4m, Record(1)["影响时间"]);
                 Assert.Equal(new DateTime(2026, 11, 2), Record(1)["日期"]);
 
                 // 查询: a reversed date range is refused, then November's records of 综采一队.

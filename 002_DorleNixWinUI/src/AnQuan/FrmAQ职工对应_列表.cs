@@ -378,7 +378,7 @@ namespace DorleNix.WinUI.AnQuan
                     && e.X > grid职工对应.RowHeadersWidth + 2
                     && e.Y > grid职工对应.ColumnHeadersHeight + 2)
                 {
-                    fn调用卡片窗口(Pub.DataMode.Select);
+                    FrmAQ职工对应_列表_DataViewing(sender, e);
                 }
             }
             catch (Exception err)
@@ -1038,6 +1038,7 @@ namespace DorleNix.WinUI.AnQuan
             this.grid职工对应.TabIndex = 3;
             this.grid职工对应.TitleHeads = new string[0];
             this.grid职工对应.WarningDeleteRows = true;
+            this.grid职工对应.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.grid职工对应_MouseDoubleClick);
             // 
             // 职工编码2
             // 

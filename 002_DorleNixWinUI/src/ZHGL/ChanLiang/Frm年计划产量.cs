@@ -140,6 +140,7 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
             catch (Exception ex)
             {
                 ExceptionPolicy.ShowMessage(this, "Frm年计划产量_DataSaving", ex);
+                e.Cancel = true;
             }
         }
 
@@ -245,6 +246,10 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                         // If the user answers No, the edits are still discarded when the year
                         // dialog is confirmed.
                         this.Save();
+                        if (this.ds年计划产量.HasChanges())
+                        {
+                            return;
+                        }
                     }
                 }
                 this.fn查询();

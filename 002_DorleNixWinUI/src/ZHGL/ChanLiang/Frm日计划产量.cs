@@ -151,6 +151,7 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
             catch (Exception ex)
             {
                 ExceptionPolicy.ShowMessage(this, "Frm日计划产量_DataSaving", ex);
+                e.Cancel = true;
             }
         }
 
@@ -254,6 +255,10 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                 if (ds日计划产量.HasChanges() && Msg.Question("数据已修改,是否保存?\n", "提示") == DialogResult.Yes)
                 {
                     this.Save();
+                    if (ds日计划产量.HasChanges())
+                    {
+                        return;
+                    }
                 }
                 fn查询();
             }

@@ -141,7 +141,7 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
             {
                 fn保存();
             }
-            catch (Exception ex) { Pub.ExceptionPolicy.ShowMessage(this, "Frm月计划产量_DataSaving", ex); }
+            catch (Exception ex) { Pub.ExceptionPolicy.ShowMessage(this, "Frm月计划产量_DataSaving", ex); e.Cancel = true; }
         }
 
         private void Frm月计划产量_InitializeDataForm(object sender, EventArgs e)
@@ -245,6 +245,10 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                     if (Pub.WinForm.Msg.Question("数据已修改,是否保存?\n", "提示") == DialogResult.Yes)
                     {
                         this.Save();
+                        if (ds月计划产量.HasChanges())
+                        {
+                            return;
+                        }
                     }
                 }
                 fn查询();

@@ -240,6 +240,7 @@ namespace DorleNix.WinUI.ZHGL.YingXiangShiJian
             catch (Exception ex)
             {
                 ExceptionPolicy.ShowMessage("保存", ex);
+                e.Cancel = true;
             }
         }
         private void Frm每日影响时间_卡片_Current(object sender, EventArgs e)
