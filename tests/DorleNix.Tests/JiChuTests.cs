@@ -134,6 +134,16 @@ namespace DorleNix.Tests
                 Assert.Equal("材料费用", saved.Rows[0]["名称"]);
                 Assert.Equal(new object[] { "02", "电费", "动力" }, saved.Rows[1].ItemArray);
                 Assert.Equal(2, Source(grid).Count);
+
+                // 02 deleted with the Delete key goes from the grid as from the table.
+                ui.Messages.Clear();
+                grid.CurrentCell = grid[0, 1];
+                grid.Rows[1].Selected = true;
+                Ui.Key(grid, Keys.Delete);
+                Ui.Press(form, "tool保存");
+                Assert.Equal(new[] { "保存成功！" }, ui.Messages);
+                Assert.Equal(new[] { "01" }, Ui.Rows("select 编码 from YG成本类别").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+                Assert.Equal(new[] { "01" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[0].Value)).ToArray());
             }
         }
 

@@ -83,6 +83,7 @@ namespace DorleNix.Tests
         }
 
         private static readonly System.Reflection.MethodInfo _processDialogKey = typeof(DataGridView).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        private static readonly System.Reflection.MethodInfo _onKeyDown = typeof(DataGridView).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         /// <summary>
         /// Types into the grid as a user does: from the given cell on, each text into the cell's editing
@@ -99,10 +100,11 @@ namespace DorleNix.Tests
             }
         }
 
-        /// <summary>Presses a key in the grid, as the key reaches it from its cell's editor.</summary>
+        /// <summary>Presses a key in the grid, as the key reaches it from its cell's editor (a key that is no dialog key goes to the grid's KeyDown).</summary>
         public static void Key(DataGridView v_grid, Keys v_key)
         {
-            _processDialogKey.Invoke(v_grid, new object[] { v_key });
+            if (!(bool)_processDialogKey.Invoke(v_grid, new object[] { v_key }))
+                _onKeyDown.Invoke(v_grid, new object[] { new KeyEventArgs(v_key) });
             Application.DoEvents();
         }
 

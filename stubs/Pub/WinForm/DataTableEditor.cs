@@ -119,6 +119,10 @@ namespace Pub.WinForm
             _leavingNewRow = false;
             if (IsNewRowLine(rowIndex) && (leaving || _moving > 0 || DataSource != null && rowIndex < BindingContext[DataSource, DataMember].Count))
                 return false;
+            // The list has let go of the current row and the grid takes it away (a delete, a save): Mono's grid
+            // would move onto its new-row line and start a row there; the row above becomes current instead.
+            if (IsNewRowLine(rowIndex) && CurrentCell != null && DataSource != null && Rows.Count - 1 > BindingContext[DataSource, DataMember].Count)
+                return SetCurrentCellAddressCore(CurrentCell.RowIndex > 0 ? columnIndex : -1, CurrentCell.RowIndex - 1, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             _moving++;
             try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick) && !_rowKept; }
             finally { _moving--; _rowKept = false; }
