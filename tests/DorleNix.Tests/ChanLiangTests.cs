@@ -168,10 +168,15 @@ namespace DorleNix.Tests
                 });
                 Ui.Press(list, "tool修改");
                 Assert.Equal(1300m, Plans("部门编码 = '0102'").Rows[0]["计划产量"]);
+                // The work face picked narrows the list to its plans: the one added for 8102.
+                Pick(list, "txt工作面", "8102");
+                Ui.Find<Button>(list, "button1").PerformClick();
+                Assert.Equal(1, plans.Count);
                 Ui.Press(list, "tool删除");
                 Assert.Empty(Plans("部门编码 = '0102'").Rows);
                 Assert.Equal("真的要删除当前记录吗？", ui.Messages.Last());
                 // The panel's 查询 reloads the list.
+                Ui.Find<DataSelector>(list, "txt工作面").ValueText = "";
                 Ui.Find<Button>(list, "button1").PerformClick();
                 Assert.Equal(2, plans.Count);
             }
@@ -226,6 +231,11 @@ namespace DorleNix.Tests
                 Ui.Find<DateTimePickerX>(list, "txt开始日期").Value = last;
                 Ui.Find<Button>(list, "button1").PerformClick();
                 Assert.Equal(3, reports.Count);
+                // The work face picked narrows the list to its reports: the one added for 8101.
+                Pick(list, "txt工作面", "8101");
+                Ui.Find<Button>(list, "button1").PerformClick();
+                Assert.Equal(added["ID"], ((DataRowView)reports.Current)["ID"]);
+                Assert.Equal(1, reports.Count);
                 Assert.Empty(ui.Messages);
             }
         }
@@ -256,9 +266,16 @@ namespace DorleNix.Tests
                 Ui.Press(plans, "tool删除");
                 Assert.Empty(Ui.Rows("select * from YG采掘产量计划").Rows);
                 var reports = ui.Open<Frm采掘产量汇报列表>("采掘产量汇报 - 年汇报");
+                // A delete answered 否 leaves a card that shows the report and takes no typing.
+                ui.Answer = DialogResult.No;
+                bool readOnly = false;
+                Ui.OnNext<frm采掘产量汇报卡片>(card => { readOnly = Ui.Find<TextBoxX>(card, "txt产量").ReadOnly; card.Close(); });
+                Ui.Press(reports, "tool删除");
+                Assert.True(readOnly);
+                ui.Answer = DialogResult.Yes;
                 Ui.Press(reports, "tool删除");
                 Assert.Empty(Ui.Rows("select * from YG采掘产量汇报").Rows);
-                Assert.Equal(new[] { "保存：部门不能为空！", "数据已更改，是否保存？", "真的要删除当前记录吗？", "真的要删除当前记录吗？" }, ui.Messages);
+                Assert.Equal(new[] { "保存：部门不能为空！", "数据已更改，是否保存？", "真的要删除当前记录吗？", "真的要删除当前记录吗？", "真的要删除当前记录吗？" }, ui.Messages);
                 Assert.Empty(Application.OpenForms.OfType<DataForm>().Where(f => f.Modal));
             }
         }

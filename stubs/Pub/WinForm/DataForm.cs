@@ -412,8 +412,8 @@ namespace Pub.WinForm
                 other.ApplyMode(DataMode);
             Raise(InitializeDataForm);
             if (_toolStrip != null) _toolStrip.ApplyMode(DataMode, true);
-            // A card opened to view cannot be typed into.
-            if (DataMode.IsView())
+            // A card opened to view or to delete cannot be typed into.
+            if (DataMode.IsView() || DataMode.IsDelete())
                 foreach (Control c in AllControls(this).Where(c => c.DataBindings.Count > 0 || c is TextBoxBase || c is DataGridView || c is ListControl
                     || c is DateTimePicker || c is CheckBox || c is RadioButton))
                 {

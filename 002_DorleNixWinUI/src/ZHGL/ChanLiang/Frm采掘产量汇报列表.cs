@@ -215,15 +215,15 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                         // The category filter is always on and matches ___类别. Each date bound is
                         // used only while its picker's check box is ticked. The picker's full
                         // Value is passed even when its format shows only a month or a year.
-                        da.fn查询YG采掘产量汇报(dataYG采掘产量汇报, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", true, "日汇报", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value);
+                        da.fn查询YG采掘产量汇报(dataYG采掘产量汇报, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", true, "日汇报", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, txt工作面.ValueText != "", txt工作面.ValueText);
                         break;
 
                     case "月汇报":
-                        da.fn查询YG采掘产量汇报(dataYG采掘产量汇报, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", true, "月汇报", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value);
+                        da.fn查询YG采掘产量汇报(dataYG采掘产量汇报, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", true, "月汇报", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, txt工作面.ValueText != "", txt工作面.ValueText);
                         break;
 
                     case "年汇报":
-                        da.fn查询YG采掘产量汇报(dataYG采掘产量汇报, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", true, "年汇报", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value);
+                        da.fn查询YG采掘产量汇报(dataYG采掘产量汇报, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", true, "年汇报", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, txt工作面.ValueText != "", txt工作面.ValueText);
                         break;
 
                     default:

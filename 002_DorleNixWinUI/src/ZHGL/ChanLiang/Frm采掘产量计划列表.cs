@@ -184,13 +184,13 @@ namespace DorleNix.WinUI.ZHGL.ChanLiang
                         // Each date bound applies only when its picker's box is checked. The plan
                         // type and the current login are always passed. The three branches differ
                         // only in the plan type string.
-                        l_da.fn查询YG采掘产量计划(dataYG采掘产量计划, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", false, "", true, "日计划", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, State.CurrentUser.登录名);
+                        l_da.fn查询YG采掘产量计划(dataYG采掘产量计划, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", false, "", true, "日计划", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, State.CurrentUser.登录名, txt工作面.ValueText != "", txt工作面.ValueText);
                         break;
                     case "月计划":
-                        l_da.fn查询YG采掘产量计划(dataYG采掘产量计划, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", false, "", true, "月计划", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, State.CurrentUser.登录名);
+                        l_da.fn查询YG采掘产量计划(dataYG采掘产量计划, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", false, "", true, "月计划", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, State.CurrentUser.登录名, txt工作面.ValueText != "", txt工作面.ValueText);
                         break;
                     case "年计划":
-                        l_da.fn查询YG采掘产量计划(dataYG采掘产量计划, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", false, "", true, "年计划", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, State.CurrentUser.登录名);
+                        l_da.fn查询YG采掘产量计划(dataYG采掘产量计划, false, Guid.Empty, txt部门.ValueText != "", txt部门.ValueText, false, "", false, "", false, "", true, "年计划", txt开始日期.Checked, txt开始日期.Value, txt结束日期.Checked, txt结束日期.Value, State.CurrentUser.登录名, txt工作面.ValueText != "", txt工作面.ValueText);
                         break;
                 }
             }

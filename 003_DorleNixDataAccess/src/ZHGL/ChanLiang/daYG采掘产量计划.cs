@@ -30,7 +30,8 @@ namespace DorleNix.DataAccess.ZHGL.ChanLiang
         /// </summary>
         public void fn查询YG采掘产量计划(DataYG采掘产量计划 v_ds, bool v_按ID, Guid v_ID, bool v_按部门编码, string v_部门编码,
             bool v_按部门名称, string v_部门名称, bool v_按计划编号, string v_计划编号, bool v_按计划种类, string v_计划种类,
-            bool v_按计划类别, string v_计划类别, bool v_按开始, DateTime v_开始, bool v_按结束, DateTime v_结束, string v_登录名)
+            bool v_按计划类别, string v_计划类别, bool v_按开始, DateTime v_开始, bool v_按结束, DateTime v_结束, string v_登录名,
+            bool v_按采掘工作面ID, string v_采掘工作面ID)
         {
             string l_期间;
             switch (v_计划类别)
@@ -44,9 +45,10 @@ from YG采掘产量计划 t
 where (not @p0 or t.ID = @p1) and (not @p2 or t.部门编码 = @p3) and (not @p4 or t.部门名称 = @p5)
 and (not @p6 or t.计划编号 = @p7) and (not @p8 or t.计划种类 = @p9) and (not @p10 or t.计划类别 = @p11)
 and (not @p12 or " + string.Format(l_期间, ">=", "@p13") + ") and (not @p14 or " + string.Format(l_期间, "<=", "@p15") + @")
+and (not @p17 or t.采掘工作面ID::text = @p18)
 order by t.计划年, t.计划月, t.计划日期, t.部门编码, t.序号",
                 v_按ID, v_ID, v_按部门编码, v_部门编码 ?? "", v_按部门名称, v_部门名称 ?? "", v_按计划编号, v_计划编号 ?? "",
-                v_按计划种类, v_计划种类 ?? "", v_按计划类别, v_计划类别 ?? "", v_按开始, v_开始, v_按结束, v_结束, v_登录名 ?? "");
+                v_按计划种类, v_计划种类 ?? "", v_按计划类别, v_计划类别 ?? "", v_按开始, v_开始, v_按结束, v_结束, v_登录名 ?? "", v_按采掘工作面ID, v_采掘工作面ID ?? "");
         }
 
         /// <summary>
