@@ -115,6 +115,15 @@ namespace DorleNix.Tests
             {
                 var form = OpenPlan(ui, "销售计划 - 月计划", "2026-03-05");
                 var grid = Ui.Find<DataTableEditor>(form, "grid销售计划");
+                // A save asked for before a query or on closing that does not go through keeps the typed
+                // rows: the query waits and the form stays open.
+                Hand.TypeCells(grid, 0, "计划数量", "0");
+                Query(form, "2026-03-05");
+                form.Close();
+                Assert.False(form.IsDisposed);
+                Assert.Equal(0m, Hand.Cell(grid, 0, "计划数量"));
+                Assert.Equal(new[] { "数据已修改，未保存，确认要保存吗？", "数量不能都为0或空！", "数据已修改，未保存，确认要保存吗？", "数量不能都为0或空！" }, ui.Messages);
+                ui.Messages.Clear();
                 Ui.Press(form, "tool保存");
                 Hand.TypeCells(grid, 0, "计划数量", "5", "-1");
                 Ui.Press(form, "tool保存");

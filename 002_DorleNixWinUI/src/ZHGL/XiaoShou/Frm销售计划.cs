@@ -110,8 +110,8 @@ namespace DorleNix.WinUI.ZHGL.XiaoShou
             return blChanged;
         }
         /// <summary>
-        /// Returns false only when the user cancels the save prompt. A missing department or date
-        /// throws instead, so the caller's handler reports it.
+        /// Returns false when the user cancels the save prompt or the save does not go through. A
+        /// missing department or date throws instead, so the caller's handler reports it.
         /// </summary>
         private bool fn查询条件()
         {
@@ -139,8 +139,8 @@ namespace DorleNix.WinUI.ZHGL.XiaoShou
                     this.grid销售计划.Save();
 
                     // Validation failures here throw, and btn查询_Click catches the exception, so
-                    // the query does not run. If the save returns false without throwing, the
-                    // method still returns true and the query reloads over the edits.
+                    // the query does not run. A save that returns false without throwing returns
+                    // false too, so the query does not reload over the edits.
                     if (fn保存条件() && this.fn保存())
                     {
                         // Marks the rows unchanged after a successful save, so the next change
@@ -148,6 +148,8 @@ namespace DorleNix.WinUI.ZHGL.XiaoShou
                         dataSource.DataTable.AcceptChanges();
                         Pub.WinForm.Msg.Information("保存成功！");
                     }
+                    else
+                        return false;
                 }
                 else if (result ==DialogResult.No)
                 {
@@ -307,6 +309,8 @@ namespace DorleNix.WinUI.ZHGL.XiaoShou
                             dataSource.DataTable.AcceptChanges();
                             Pub.WinForm.Msg.Information("保存成功！");
                         }
+                        else
+                            e.Cancel = true;
                     }
                     else if (result == DialogResult.No)
                     {
