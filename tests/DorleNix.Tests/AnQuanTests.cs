@@ -91,7 +91,12 @@ namespace DorleNix.Tests
                 Assert.Equal("位置不能为空！", ui.Messages.Last());
                 Ui.Find<TextBoxX>(form, "txt位置").Text = "西区";
 
+                // Closing with 是 and a save that does not go through keeps the form open.
                 Ui.Press(form, "toolbtn添加同级");
+                Ui.Find<TextBoxX>(form, "txt位置").Text = "";
+                form.Close();
+                Assert.False(form.IsDisposed);
+                Assert.Equal(new[] { "数据已更改，\r\n是否保存？", "位置不能为空！" }, ui.Messages.Skip(ui.Messages.Count - 2));
                 Ui.Find<TextBoxX>(form, "txt位置").Text = "北区";
                 form.Close();
                 Assert.Equal("数据已更改，\r\n是否保存？", ui.Messages.Last());

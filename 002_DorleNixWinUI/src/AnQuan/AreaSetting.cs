@@ -360,14 +360,14 @@ namespace DorleNix.WinUI.AnQuan
             try
             {
                 // Yes saves and then closes, No closes and drops the edits, and Cancel keeps the
-                // form open.
+                // form open. A save that fails keeps it open too, with the edits.
                 if (this.fnHasChanges())
                 {
                     DialogResult dr = Msg.YesNoCancel("数据已更改，\r\n是否保存？");
 
                     if (dr == DialogResult.Yes)
                     {
-                        this.fn保存();
+                        e.Cancel = !this.fn保存();
                     }
                     else if (dr == DialogResult.Cancel)
                     {
@@ -378,7 +378,8 @@ namespace DorleNix.WinUI.AnQuan
             }
             catch (Exception ex)
             {
-                Msg.Warning("窗体关闭");
+                e.Cancel = true;
+                ExceptionPolicy.ShowMessage(this, "窗体关闭", ex);
             }
         }
 
